@@ -41,12 +41,14 @@ namespace IXTANIX.UI.ToolStrips {
             Eventos,
 
             ConfigParametros,
+            ConfiguracionSC901 = ConfigParametros,
 
             ConfigGSM,
 
             ConfigComunicaciones,
 
             ConfigOEM,
+            ConfiguracionOEM = ConfigOEM,
 
 
 

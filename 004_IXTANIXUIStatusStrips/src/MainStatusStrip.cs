@@ -55,6 +55,7 @@ namespace IXTANIX.UI.StatusStrips
             ShortTime = 0,
             ShortDate_ShortTime = 1,
             LongDate_ShortTime = 2,
+            FECHA_HORA = ShortDate_ShortTime,
         }
 
         #region -> Propiedades
