@@ -363,6 +363,7 @@ namespace SSW1005
 
             }
             cambioIdioma++;
+            ResumeLayout();
         }
         //Panel de ayuda
         private void btnAyuda_Clicked(object sender, EventArgs e)
@@ -412,7 +413,7 @@ namespace SSW1005
             }
             else if (mainToolStrip.SelectedButton == MainToolStrip.BotonesDisponibles.ModoConexion)
             {
-                panel_modoConexion.Controls.Remove(panel_modoConexion);
+                panel_modoConexion.Controls.Add(panel_ayuda);
             }
 
             panel_ayuda.Location = new Point(250, 50);
@@ -466,7 +467,7 @@ namespace SSW1005
             }
             else if (mainToolStrip.SelectedButton == MainToolStrip.BotonesDisponibles.ModoConexion)
             {
-                panel_modoConexion.Controls.Remove(panel_modoConexion);
+                panel_modoConexion.Controls.Remove(panel_ayuda);
             }
         }
 
@@ -1507,35 +1508,35 @@ namespace SSW1005
                 PdfPCell ObservacionesText = new PdfPCell(new Phrase(panel_eventos.observaciones_text));
                 PdfPCell ObservacionesUsuario_text = new PdfPCell(new Phrase(panel_eventos.tB_observaciones.Text));
                 EmpresaText.UseVariableBorders = true;
-                EmpresaText.BorderColorBottom = BaseColor.WHITE;
-                EmpresaText.BorderColorLeft = BaseColor.BLACK;
-                EmpresaText.BorderColorRight = BaseColor.BLACK;
-                EmpresaText.BorderColorTop = BaseColor.BLACK;
+                EmpresaText.BorderColorBottom = BaseColor.White;
+                EmpresaText.BorderColorLeft = BaseColor.Black;
+                EmpresaText.BorderColorRight = BaseColor.Black;
+                EmpresaText.BorderColorTop = BaseColor.Black;
                 EmpresaUsuario_text.UseVariableBorders = true;
-                EmpresaUsuario_text.BorderColorBottom = BaseColor.WHITE;
-                EmpresaUsuario_text.BorderColorLeft = BaseColor.WHITE;
-                EmpresaUsuario_text.BorderColorRight = BaseColor.BLACK;
-                EmpresaUsuario_text.BorderColorTop = BaseColor.BLACK;
+                EmpresaUsuario_text.BorderColorBottom = BaseColor.White;
+                EmpresaUsuario_text.BorderColorLeft = BaseColor.White;
+                EmpresaUsuario_text.BorderColorRight = BaseColor.Black;
+                EmpresaUsuario_text.BorderColorTop = BaseColor.Black;
                 UsuarioText.UseVariableBorders = true;
-                UsuarioText.BorderColorBottom = BaseColor.WHITE;
-                UsuarioText.BorderColorLeft = BaseColor.BLACK;
-                UsuarioText.BorderColorRight = BaseColor.BLACK;
-                UsuarioText.BorderColorTop = BaseColor.WHITE;
+                UsuarioText.BorderColorBottom = BaseColor.White;
+                UsuarioText.BorderColorLeft = BaseColor.Black;
+                UsuarioText.BorderColorRight = BaseColor.Black;
+                UsuarioText.BorderColorTop = BaseColor.White;
                 UsuarioUsuario_text.UseVariableBorders = true;
-                UsuarioUsuario_text.BorderColorBottom = BaseColor.WHITE;
-                UsuarioUsuario_text.BorderColorLeft = BaseColor.WHITE;
-                UsuarioUsuario_text.BorderColorRight = BaseColor.BLACK;
-                UsuarioUsuario_text.BorderColorTop = BaseColor.WHITE;
+                UsuarioUsuario_text.BorderColorBottom = BaseColor.White;
+                UsuarioUsuario_text.BorderColorLeft = BaseColor.White;
+                UsuarioUsuario_text.BorderColorRight = BaseColor.Black;
+                UsuarioUsuario_text.BorderColorTop = BaseColor.White;
                 ObservacionesText.UseVariableBorders = true;
-                ObservacionesText.BorderColorBottom = BaseColor.BLACK;
-                ObservacionesText.BorderColorLeft = BaseColor.BLACK;
-                ObservacionesText.BorderColorRight = BaseColor.BLACK;
-                ObservacionesText.BorderColorTop = BaseColor.WHITE;
+                ObservacionesText.BorderColorBottom = BaseColor.Black;
+                ObservacionesText.BorderColorLeft = BaseColor.Black;
+                ObservacionesText.BorderColorRight = BaseColor.Black;
+                ObservacionesText.BorderColorTop = BaseColor.White;
                 ObservacionesUsuario_text.UseVariableBorders = true;
-                ObservacionesUsuario_text.BorderColorBottom = BaseColor.BLACK;
-                ObservacionesUsuario_text.BorderColorLeft = BaseColor.WHITE;
-                ObservacionesUsuario_text.BorderColorRight = BaseColor.BLACK;
-                ObservacionesUsuario_text.BorderColorTop = BaseColor.WHITE;
+                ObservacionesUsuario_text.BorderColorBottom = BaseColor.Black;
+                ObservacionesUsuario_text.BorderColorLeft = BaseColor.White;
+                ObservacionesUsuario_text.BorderColorRight = BaseColor.Black;
+                ObservacionesUsuario_text.BorderColorTop = BaseColor.White;
                 EmpresaUsuario.AddCell(EmpresaText);
                 EmpresaUsuario.AddCell(EmpresaUsuario_text);
                 EmpresaUsuario.AddCell(UsuarioText);
@@ -1569,29 +1570,29 @@ namespace SSW1005
                     if (j == aux - 1)
                     {
                         celda.UseVariableBorders = true;
-                        celda.BorderColorLeft = BaseColor.BLACK;
-                        celda.BorderColorRight = BaseColor.BLACK;
-                        celda.BorderColorTop = BaseColor.WHITE;
-                        celda.BorderColorBottom = BaseColor.BLACK;
+                        celda.BorderColorLeft = BaseColor.Black;
+                        celda.BorderColorRight = BaseColor.Black;
+                        celda.BorderColorTop = BaseColor.White;
+                        celda.BorderColorBottom = BaseColor.Black;
                         eventos_text.AddCell(celda);
 
                     }
                     else if (j == 1)
                     {
                         celda.UseVariableBorders = true;
-                        celda.BorderColorLeft = BaseColor.BLACK;
-                        celda.BorderColorRight = BaseColor.BLACK;
-                        celda.BorderColorTop = BaseColor.BLACK;
-                        celda.BorderColorBottom = BaseColor.WHITE;
+                        celda.BorderColorLeft = BaseColor.Black;
+                        celda.BorderColorRight = BaseColor.Black;
+                        celda.BorderColorTop = BaseColor.Black;
+                        celda.BorderColorBottom = BaseColor.White;
                         eventos_text.AddCell(celda);
                     }
                     else
                     {
                         celda.UseVariableBorders = true;
-                        celda.BorderColorLeft = BaseColor.BLACK;
-                        celda.BorderColorRight = BaseColor.BLACK;
-                        celda.BorderColorTop = BaseColor.WHITE;
-                        celda.BorderColorBottom = BaseColor.WHITE;
+                        celda.BorderColorLeft = BaseColor.Black;
+                        celda.BorderColorRight = BaseColor.Black;
+                        celda.BorderColorTop = BaseColor.White;
+                        celda.BorderColorBottom = BaseColor.White;
                         eventos_text.AddCell(celda);
                     }
                 }
@@ -1607,6 +1608,53 @@ namespace SSW1005
             saveFileDialogEventos.Reset();
             panel_eventos.textBox_imagen.Enabled = true;
             panel_eventos.textBox_imagen.Text = " ";
+        }
+        private void panelEventos_SaveFileExcel_Click(object sender, EventArgs e)
+        {
+            ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_Main));
+            try
+            {
+                string fechaDocumento = System.DateTime.Now.ToString("dd/MM/yyyy");
+                string horaDocumento = System.DateTime.Now.ToString("HH:mm");
+                saveFileDialogEventos.InitialDirectory = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "eventos");
+                saveFileDialogEventos.Filter = "Excel Files|*.xlsx";
+                if (saveFileDialogEventos.ShowDialog() == DialogResult.OK)
+                {
+                    Excel.Application excel = new Excel.Application();
+                    Excel.Workbook libro = excel.Workbooks.Add();
+                    Excel.Worksheet hoja = (Excel.Worksheet)libro.ActiveSheet;
+
+                    hoja.Cells[1, 1] = panel_eventos.eventosOcurridos_text;
+                    hoja.Cells[3, 1] = panel_eventos.fechaDocumento_text;
+                    hoja.Cells[3, 2] = panel_eventos.horaDocumento_text;
+                    hoja.Cells[3, 3] = panel_eventos.identificador_text;
+                    hoja.Cells[4, 1] = fechaDocumento;
+                    hoja.Cells[4, 2] = horaDocumento;
+                    hoja.Cells[4, 3] = panel_eventos.tB_identificador.Text;
+                    hoja.Cells[6, 1] = panel_eventos.nombreEmpresa_text;
+                    hoja.Cells[6, 2] = panel_eventos.tB_nombreEmpresa.Text;
+                    hoja.Cells[7, 1] = panel_eventos.nombreUsuario_text;
+                    hoja.Cells[7, 2] = panel_eventos.tB_nombreUsuario.Text;
+                    hoja.Cells[8, 1] = panel_eventos.observaciones_text;
+                    hoja.Cells[8, 2] = panel_eventos.tB_observaciones.Text;
+
+                    //Una fila por evento; la primera línea del texto es la cabecera
+                    hoja.Cells[10, 1] = panel_eventos.eventosOcurridos_text;
+                    for (int j = 1; j < panel_eventos.textBox_Eventos.Lines.Length; j++)
+                    {
+                        hoja.Cells[10 + j, 1] = panel_eventos.textBox_Eventos.Lines[j];
+                    }
+
+                    libro.SaveAs(saveFileDialogEventos.FileName);
+                    libro.Close();
+                    excel.Quit();
+                }
+            }
+            catch
+            {
+                MessageBox.Show(resources.GetString("str_ErrorEscrituraFichero"), "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+            saveFileDialogEventos.Reset();
         }
         public void lecturaEventos()
         {
@@ -2062,35 +2110,35 @@ namespace SSW1005
                 PdfPCell ObservacionesText = new PdfPCell(new Phrase(panel_histPresiones.observaciones_text));
                 PdfPCell ObservacionesUsuario_text = new PdfPCell(new Phrase(panel_histPresiones.tB_observaciones.Text));
                 EmpresaText.UseVariableBorders = true;
-                EmpresaText.BorderColorBottom = BaseColor.WHITE;
-                EmpresaText.BorderColorLeft = BaseColor.BLACK;
-                EmpresaText.BorderColorRight = BaseColor.BLACK;
-                EmpresaText.BorderColorTop = BaseColor.BLACK;
+                EmpresaText.BorderColorBottom = BaseColor.White;
+                EmpresaText.BorderColorLeft = BaseColor.Black;
+                EmpresaText.BorderColorRight = BaseColor.Black;
+                EmpresaText.BorderColorTop = BaseColor.Black;
                 EmpresaUsuario_text.UseVariableBorders = true;
-                EmpresaUsuario_text.BorderColorBottom = BaseColor.WHITE;
-                EmpresaUsuario_text.BorderColorLeft = BaseColor.WHITE;
-                EmpresaUsuario_text.BorderColorRight = BaseColor.BLACK;
-                EmpresaUsuario_text.BorderColorTop = BaseColor.BLACK;
+                EmpresaUsuario_text.BorderColorBottom = BaseColor.White;
+                EmpresaUsuario_text.BorderColorLeft = BaseColor.White;
+                EmpresaUsuario_text.BorderColorRight = BaseColor.Black;
+                EmpresaUsuario_text.BorderColorTop = BaseColor.Black;
                 UsuarioText.UseVariableBorders = true;
-                UsuarioText.BorderColorBottom = BaseColor.WHITE;
-                UsuarioText.BorderColorLeft = BaseColor.BLACK;
-                UsuarioText.BorderColorRight = BaseColor.BLACK;
-                UsuarioText.BorderColorTop = BaseColor.WHITE;
+                UsuarioText.BorderColorBottom = BaseColor.White;
+                UsuarioText.BorderColorLeft = BaseColor.Black;
+                UsuarioText.BorderColorRight = BaseColor.Black;
+                UsuarioText.BorderColorTop = BaseColor.White;
                 UsuarioUsuario_text.UseVariableBorders = true;
-                UsuarioUsuario_text.BorderColorBottom = BaseColor.WHITE;
-                UsuarioUsuario_text.BorderColorLeft = BaseColor.WHITE;
-                UsuarioUsuario_text.BorderColorRight = BaseColor.BLACK;
-                UsuarioUsuario_text.BorderColorTop = BaseColor.WHITE;
+                UsuarioUsuario_text.BorderColorBottom = BaseColor.White;
+                UsuarioUsuario_text.BorderColorLeft = BaseColor.White;
+                UsuarioUsuario_text.BorderColorRight = BaseColor.Black;
+                UsuarioUsuario_text.BorderColorTop = BaseColor.White;
                 ObservacionesText.UseVariableBorders = true;
-                ObservacionesText.BorderColorBottom = BaseColor.BLACK;
-                ObservacionesText.BorderColorLeft = BaseColor.BLACK;
-                ObservacionesText.BorderColorRight = BaseColor.BLACK;
-                ObservacionesText.BorderColorTop = BaseColor.WHITE;
+                ObservacionesText.BorderColorBottom = BaseColor.Black;
+                ObservacionesText.BorderColorLeft = BaseColor.Black;
+                ObservacionesText.BorderColorRight = BaseColor.Black;
+                ObservacionesText.BorderColorTop = BaseColor.White;
                 ObservacionesUsuario_text.UseVariableBorders = true;
-                ObservacionesUsuario_text.BorderColorBottom = BaseColor.BLACK;
-                ObservacionesUsuario_text.BorderColorLeft = BaseColor.WHITE;
-                ObservacionesUsuario_text.BorderColorRight = BaseColor.BLACK;
-                ObservacionesUsuario_text.BorderColorTop = BaseColor.WHITE;
+                ObservacionesUsuario_text.BorderColorBottom = BaseColor.Black;
+                ObservacionesUsuario_text.BorderColorLeft = BaseColor.White;
+                ObservacionesUsuario_text.BorderColorRight = BaseColor.Black;
+                ObservacionesUsuario_text.BorderColorTop = BaseColor.White;
                 EmpresaUsuario.AddCell(EmpresaText);
                 EmpresaUsuario.AddCell(EmpresaUsuario_text);
                 EmpresaUsuario.AddCell(UsuarioText);
@@ -2252,14 +2300,76 @@ namespace SSW1005
             {
                 MessageBox.Show(resources.GetString("str_ErrorEscrituraFichero"), "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
-            saveFileDialogEventos.Reset();
+            saveFileDialogHistPresiones830D_NFPA.Reset();
             panel_histPresiones.textBox_imagen.Enabled = true;
             panel_histPresiones.textBox_imagen.Text = " ";
         }
 
+        private void panelHistPresiones_guardarExcel_Click(object sender, EventArgs e)
+        {
+            ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_Main));
+            try
+            {
+                string fechaDocumento = System.DateTime.Now.ToString("dd/MM/yyyy");
+                string horaDocumento = System.DateTime.Now.ToString("HH:mm");
+                saveFileDialogHistPresiones830D_NFPA.InitialDirectory = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "histPresiones");
+                saveFileDialogHistPresiones830D_NFPA.Filter = "Excel Files|*.xlsx";
+                if (saveFileDialogHistPresiones830D_NFPA.ShowDialog() == DialogResult.OK)
+                {
+                    Excel.Application excel = new Excel.Application();
+                    Excel.Workbook libro = excel.Workbooks.Add();
+                    Excel.Worksheet hoja = (Excel.Worksheet)libro.ActiveSheet;
+
+                    hoja.Cells[1, 1] = panel_histPresiones.label_histPresiones_text;
+                    hoja.Cells[3, 1] = panel_histPresiones.fechaDocumento_text;
+                    hoja.Cells[3, 2] = panel_histPresiones.horaDocumento_text;
+                    hoja.Cells[3, 3] = panel_histPresiones.identificador_text;
+                    hoja.Cells[4, 1] = fechaDocumento;
+                    hoja.Cells[4, 2] = horaDocumento;
+                    hoja.Cells[4, 3] = panel_histPresiones.tB_identificador.Text;
+                    hoja.Cells[6, 1] = panel_histPresiones.nombreEmpresa_text;
+                    hoja.Cells[6, 2] = panel_histPresiones.tB_nombreEmpresa.Text;
+                    hoja.Cells[7, 1] = panel_histPresiones.nombreUsuario_text;
+                    hoja.Cells[7, 2] = panel_histPresiones.tB_nombreUsuario.Text;
+                    hoja.Cells[8, 1] = panel_histPresiones.observaciones_text;
+                    hoja.Cells[8, 2] = panel_histPresiones.tB_observaciones.Text;
+
+                    //Cabeceras y unidades de las columnas, como en el PDF
+                    hoja.Cells[10, 1] = panel_histPresiones.label_historicoHora_text;
+                    hoja.Cells[10, 2] = panel_histPresiones.label_historicoFecha_text;
+                    hoja.Cells[10, 3] = panel_histPresiones.label_presionSensor_text;
+                    hoja.Cells[10, 4] = panel_histPresiones.label_activarDemanda_text;
+                    hoja.Cells[10, 5] = panel_histPresiones.label_desactivarDemanda_text;
+                    hoja.Cells[10, 6] = panel_histPresiones.label_enMarcha_text;
+                    hoja.Cells[10, 7] = panel_histPresiones.label_demanda_text;
+                    hoja.Cells[11, 3] = panel_histPresiones.label_unidades.Text;
+                    hoja.Cells[11, 4] = panel_histPresiones.label_unidades.Text;
+                    hoja.Cells[11, 5] = panel_histPresiones.label_unidades.Text;
+
+                    //Recorremos todas las posiciones de la matriz
+                    for (int i = 1; i < panel_histPresiones.textBox_HistPresiones.Lines.Length; i++)
+                    {
+                        for (int columna = 0; columna < 7; columna++)
+                        {
+                            hoja.Cells[11 + i, columna + 1] = panel_histPresiones.array_historico_presiones[columna, i];
+                        }
+                    }
+
+                    libro.SaveAs(saveFileDialogHistPresiones830D_NFPA.FileName);
+                    libro.Close();
+                    excel.Quit();
+                }
+            }
+            catch
+            {
+                MessageBox.Show(resources.GetString("str_ErrorEscrituraFichero"), "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+            saveFileDialogHistPresiones830D_NFPA.Reset();
+        }
+
         public void panelHistPresiones_refrescarEventos_Click(object sender, EventArgs e)
         {
-            datos.contEventos = 0;
+            datos.contPresiones = 0;
             panel_histPresiones.textBox_HistPresiones.Clear();
             activarTimerHistoricoPresiones();
             this.MyTimerHistPresiones.Interval = 100;
@@ -2661,7 +2771,7 @@ namespace SSW1005
             }
             else
             {
-                this.mainStatusStrip.ControllerID_Text = resources.GetString("  ");
+                this.mainStatusStrip.ControllerID_Text = " ";
             }
         }
         private void setComunicationDevice()
