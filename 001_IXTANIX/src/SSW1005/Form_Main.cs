@@ -50,15 +50,15 @@ namespace SSW1005
 
         Panel_Monitorizacion panel_monitorizacion;
         Panel_Configuracion panel_configuracion;
-        Panel_Configuracion_OEM panel_configuracion_OEM;
+        Panel_ConfiguracionSCF830D_OEM panel_configuracion_OEM;
         Panel_Eventos panel_eventos;
         Panel_ClaveAcceso panel_clave;
-        panel_ModificarClave panel_modificarClave;
-        Panel_ClaveAcceso_OEM panel_clave_OEM;
+        panel_ModificarClaveSCF830D_NFPA panel_modificarClave;
+        Panel_ClaveAccesoOEM_SCF830D_NFPA panel_clave_OEM;
         panel_Alarmas panel_alarmas;
-        Panel_Ayuda panel_ayuda;
+        Panel_AyudaSCF830D_NFPA panel_ayuda;
         Panel_HistPresiones panel_histPresiones;
-        Panel_ProgramacionSemanal panel_programacionSemanal;
+        Panel_testSemanalSCF830D_NFPA panel_programacionSemanal;
         Panel_PruebaBomba panel_pruebaBomba;
         Panel_ModoConexion panel_modoConexion;
         Panel_Test panel_test;
@@ -142,7 +142,7 @@ namespace SSW1005
 
 
             //Panel de configuración OEM
-            panel_configuracion_OEM = new Panel_Configuracion_OEM();
+            panel_configuracion_OEM = new Panel_ConfiguracionSCF830D_OEM();
             panel_configuracion_OEM.OpenFile_Click += new EventHandler(panel_configOEM_OpenFile_Click);
             panel_configuracion_OEM.SaveFile_Click += new EventHandler(panel_configOEM_SaveFile_Click);
             panel_configuracion_OEM.ReadController_Click += new EventHandler(panel_configOEM_ReadController_Click);
@@ -176,7 +176,7 @@ namespace SSW1005
             panel_test.OpenFileLogo_Click += new EventHandler(panel_test_OpenLogo_Click);
 
             //Panel de programacion semanal
-            panel_programacionSemanal = new Panel_ProgramacionSemanal();
+            panel_programacionSemanal = new Panel_testSemanalSCF830D_NFPA();
             panel_programacionSemanal.ReadController_Click += new EventHandler(panel_programacionSemanal_ReadController_Click);
             panel_programacionSemanal.WriteController_Click += new EventHandler(panel_programacionSemanal_WriteController_Click);
             panel_programacionSemanal.WriteControllerAjustes_Click += new EventHandler(panel_programacionSemanal_WriteControllerAjustes_Click);
@@ -184,7 +184,7 @@ namespace SSW1005
             
 
             //Panel de ayuda
-            panel_ayuda = new Panel_Ayuda();
+            panel_ayuda = new Panel_AyudaSCF830D_NFPA();
             panel_ayuda.closeButton_Click += new EventHandler(panelAyuda_closeButton_Click);
 
             //Panel de Claves
@@ -193,11 +193,11 @@ namespace SSW1005
             panel_clave.Editar_Click += new EventHandler(panelClave_Editar_Click);
             panel_clave.Salir_Click += new EventHandler(panelClave_Salir_Click);
 
-            panel_clave_OEM = new Panel_ClaveAcceso_OEM();
+            panel_clave_OEM = new Panel_ClaveAccesoOEM_SCF830D_NFPA();
             panel_clave_OEM.EntrarOEM_Click += new EventHandler(panelClaveOEM_EntrarOEM_Click);
             panel_clave_OEM.SalirOEM_Click += new EventHandler(panelClaveOEM_SalirOEM_Click);
 
-            panel_modificarClave = new panel_ModificarClave();
+            panel_modificarClave = new panel_ModificarClaveSCF830D_NFPA();
             panel_modificarClave.modificar_click += new EventHandler(panelModificarClave_modificar_Click);
             panel_modificarClave.close_click += new EventHandler(panelModificarClave_close_Click);
 

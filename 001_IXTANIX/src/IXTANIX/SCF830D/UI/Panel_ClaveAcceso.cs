@@ -1,8 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using IXTANIX.Common;
-using IXTANIX.SCF830D.Access;
+using static IXTANIX.Access;
 
 //##########################################################################################
 //###################### PANEL DE VALOR DE CLAVE        ####################################

@@ -1,4 +1,4 @@
-using Access;
+using static IXTANIX.Access;
 using IXTANIX.Communication;
 using System;
 using System.ComponentModel;

@@ -2,8 +2,8 @@ using System;
 using System.Windows.Forms;
 using System.ComponentModel;
 
-using IXTANIX.Access;
-using IXTANIX.Communication.DeviceIXTANIX;
+using static IXTANIX.Access;
+using static IXTANIX.Communication.DeviceIXTANIX;
 
 namespace IXTANIX.SCF830D.UI
 {

@@ -2,9 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using datosOEM;
+using static IXTANIX.SCF830D.datosOEM;
 using IXTANIX.Communication;
-using Access;
+using static IXTANIX.Access;
 using System.IO.Ports;
 
 
@@ -196,10 +196,10 @@ namespace IXTANIX.SCF830D.UI
         /// The id is stored before the groups are toggled, because the Datos getter and setter
         /// filter fields by this same id. Call it before Datos is read or set.
         /// </summary>
-        public void customInitializeComponent(int idEquipo)
+        public void customInitializeComponent(int idEquipo, int versionDatos)
         {
             idEquipoConfiOEM = idEquipo;
-            enableParameters(idEquipo);
+            enableParameters(idEquipo, versionDatos);
         }
 
         #region Enable buttons
@@ -251,7 +251,7 @@ namespace IXTANIX.SCF830D.UI
         /// Enables or disables the ACABADOS and SALIDAS groups for a model. Model 15 gets both, 16
         /// gets neither and 18 gets only SALIDAS. Any other id falls through with both enabled.
         /// </summary>
-        public void enableParameters(int idEquipo)
+        public void enableParameters(int idEquipo, int versionDatos)
         {
             bool acabados = true;
             bool salidas = true;

@@ -441,9 +441,22 @@ namespace IXTANIX.SCF830D.UI
             // gB_programacion
             // 
             this.gB_programacion.BackColor = System.Drawing.Color.Transparent;
-            this.gB_programacion.Location = new System.Drawing.Point(18, 68);
+            this.gB_programacion.Controls.Add(this.label2);
+            this.gB_programacion.Controls.Add(this.dateTimePicker_horaTest);
+            this.gB_programacion.Controls.Add(this.toolStrip_programacion);
+            this.gB_programacion.Controls.Add(this.label_tiempoTestMan);
+            this.gB_programacion.Controls.Add(this.label_horaTest);
+            this.gB_programacion.Controls.Add(this.label_tiempoTest);
+            this.gB_programacion.Controls.Add(this.label_diaTest);
+            this.gB_programacion.Controls.Add(this.label3);
+            this.gB_programacion.Controls.Add(this.nUpDown_tiempoTestMAN);
+            this.gB_programacion.Controls.Add(this.label1);
+            this.gB_programacion.Controls.Add(this.nUpDown_tiempoTest);
+            this.gB_programacion.Controls.Add(this.cB_diaTest);
+            this.gB_programacion.Controls.Add(this.cB_Habilitar);
+            this.gB_programacion.Location = new System.Drawing.Point(6, 52);
             this.gB_programacion.Name = "gB_programacion";
-            this.gB_programacion.Size = new System.Drawing.Size(10, 10);
+            this.gB_programacion.Size = new System.Drawing.Size(624, 328);
             this.gB_programacion.TabIndex = 24;
             this.gB_programacion.TabStop = false;
             // 

@@ -4,10 +4,8 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using IXTANIX.Communication;
 using IXTANIX.Files;
-using IXTANIX.MainToolStrip;
-using IXTANIX.MainStatusStrip.UI;
-using datosV1;
-using Access;
+using static IXTANIX.SCF830D.datos;
+using static IXTANIX.Access;
 
 namespace IXTANIX.SCF830D.UI
 {
@@ -722,6 +720,7 @@ namespace IXTANIX.SCF830D.UI
                 {
                     cB_Habilitar.Checked = false;
                 }
+                cB_diaTest.SelectedIndex = value.diaTestAuto;
                 nUpDown_tiempoTest.Value = value.tiempoTestAuto;
                 nUpDown_tiempoTestMAN.Value = value.tiempoTestMan;
                 dateTimePicker_horaTest.Value = dateTimePicker_horaTest.Value.Date + new TimeSpan(0, value.horaTestAuto, value.minTestAuto, 0);

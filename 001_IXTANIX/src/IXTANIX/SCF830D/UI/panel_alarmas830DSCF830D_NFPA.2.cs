@@ -2,7 +2,6 @@ using System;
 
 using System.ComponentModel;
 using System.Windows.Forms;
-using IXTANIX.Communication.Winusb;
 
 namespace IXTANIX.SCF830D.UI
 {
