@@ -306,7 +306,7 @@ namespace IXTANIX.SCF830D {
         private void WriteFechaHoraModBus(DateTime newFechaHora) {
 			ModBusWriteHoldingPacket(47, FechaHora.Day);
 
-			ModBusWriteHoldingPacket(48, (FechaHora.Month<<8)  | (FechaHora.Year));
+			ModBusWriteHoldingPacket(48, (FechaHora.Month<<8)  | (FechaHora.Year - 2000));
 
 	        ModBusWriteHoldingPacket(49, (FechaHora.Hour<<8)  | (FechaHora.Minute));
         }
@@ -348,7 +348,7 @@ namespace IXTANIX.SCF830D {
 
         /// <summary>
         /// The key sits in input register 48, with the low byte in pin[0] and the high byte in
-        /// pin[1]. Each byte is written in decimal, high byte first, and a zero byte becomes "00".
+        /// pin[1]. Each byte is written as two decimal digits, high byte first.
         /// Example: high byte 12 and low byte 34 (register 0x0C22) give "1234".
         /// </summary>
         private string ReadClaveModBus() {
@@ -363,14 +363,14 @@ namespace IXTANIX.SCF830D {
 	            auxClave = "0000" ;
 	        }
             else if (pin[0] == 0) {
-	            auxClave = Convert.ToString(pin[1]) + "00";
+	            auxClave = pin[1].ToString("00") + "00";
 	        }
             else if (pin[1] == 0) {
-	            auxClave = "00" + Convert.ToString(pin[0]);
+	            auxClave = "00" + pin[0].ToString("00");
 	        }
             else
             {
-	            auxClave = Convert.ToString(pin[1]) + Convert.ToString(pin[0]) ;
+	            auxClave = pin[1].ToString("00") + pin[0].ToString("00") ;
 	        }
 
             return auxClave;
@@ -745,7 +745,7 @@ namespace IXTANIX.SCF830D {
             auxRead.AL16_falloSeñalPickup = Common.GetBit((byte) dato[5], 3);
             auxRead.AL19_falloFrecuencia = Common.GetBit((byte)(dato[38]>>8), 3);
             auxRead.AL26_highRawWaterTemperature = Common.GetBit((byte)(dato[5]>>8), 7);      
-            auxRead.AL33_altaTensionBateria = Common.GetBit((byte)(dato[38]>>8), 0);       
+            auxRead.AL34_altaTensionBateriaB = Common.GetBit((byte)(dato[38]>>8), 0);       
             auxRead.AL39_falloAlter = Common.GetBit((byte)(dato[5]>>8), 6);
             
             
@@ -757,7 +757,7 @@ namespace IXTANIX.SCF830D {
             auxRead.AL18_lineaPresostatoPPAL_CA = Common.GetBit((byte)(dato[29]>>8), 3);
             auxRead.AL20_comunicacion = Common.GetBit((byte) dato[29], 7);
             auxRead.AL31_lowEngineTemperature = Common.GetBit((byte) dato[38], 7);
-            auxRead.AL34_altaTensionBateriaB = Common.GetBit((byte) dato[29], 6);
+            auxRead.AL33_altaTensionBateria = Common.GetBit((byte) dato[29], 6);
             auxRead.AL37_falloSensPresAgua = Common.GetBit((byte) dato[29], 4);
 
             dato = this.ModBusReadInputPacket(146, 9);
@@ -1377,7 +1377,7 @@ namespace IXTANIX.SCF830D {
             dato = this.ModBusReadHoldingPacket(0, 100);              
             dato2 = this.ModBusReadHoldingPacket(100, 50);
 
-            // The loop body runs once. It sends 46 single-register writes, each followed by a 500
+            // The loop body runs once. It sends 45 single-register writes, each followed by a 500
             // ms pause, so a full write takes at least 23 s over RTU. Over TCP every write adds
             // another 200 ms, giving at least 32 s.
             for (j=0;j<1;j++) {
@@ -1548,9 +1548,6 @@ namespace IXTANIX.SCF830D {
                 dato2[44] = (int)newParamConfiguracion.variacionPresion_V7;
                 this.ModBusWriteHoldingPacket(144, dato2[44]);
                 Thread.Sleep(500);
-                dato2[44] = (int)newParamConfiguracion.configuracionModBus;
-                this.ModBusWriteHoldingPacket(144, dato2[44]);
-                Thread.Sleep(500);
                 dato2[39] = (int)newParamConfiguracion.tiempoTestAuto;                
                 this.ModBusWriteHoldingPacket(139, dato2[39]);
                 Thread.Sleep(500);
@@ -1589,15 +1586,13 @@ namespace IXTANIX.SCF830D {
                 lowByte = (byte) dato2[33];
                 highByte = (byte) (dato2[33]>>8);
 
-                Common.SetBit(ref lowByte, 3, newParamConfiguracion.salidaCaldeo);
-
                 dato2[33] = (ushort)((highByte<<8) | lowByte);
                 lowByte = 0;
                 highByte = 0;
                 this.ModBusWriteHoldingPacket(133,dato2[33]);
                 Thread.Sleep(500);
 
-                // Three bits of the low byte are set here. The high byte and the remaining low
+                // Four bits of the low byte are set here. The high byte and the remaining low
                 // bits go back as read.
                 lowByte = (byte) dato2[34];
                 highByte = (byte) (dato2[34]>>8);
@@ -1605,6 +1600,7 @@ namespace IXTANIX.SCF830D {
                 Common.SetBit(ref lowByte, 4, newParamConfiguracion.vigilanciaBendix);
                 Common.SetBit(ref lowByte, 0, newParamConfiguracion.habSensorPresSuccion);
                 Common.SetBit(ref lowByte,1, newParamConfiguracion.habTestAutomatico);
+                Common.SetBit(ref lowByte, 3, newParamConfiguracion.salidaCaldeo);
 
                 dato2[34] = (ushort)((highByte<<8) | lowByte);
                 lowByte = 0;

@@ -313,7 +313,7 @@ namespace IXTANIX.SCF830D
             if (packetRead[0] != 53)
                 throw new UnableToReadException();
 
-            packetRead[3] = newParamConfiguracionOEM.acabadoEquipo;
+            packetRead[7] = newParamConfiguracionOEM.acabadoEquipo;
 
             mDeviceUSB.WritePacket(0x36, packetRead);
 
