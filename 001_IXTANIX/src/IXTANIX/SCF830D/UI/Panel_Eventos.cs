@@ -1,0 +1,144 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using IXTANIX.Communication;
+
+namespace IXTANIX.SCF830D.UI
+{
+    /// <summary>Panel de eventos: una línea por evento leído del controlador (Form_Main lo exporta a PDF)</summary>
+    public partial class Panel_Eventos : UserControl
+    {
+        private DeviceIXTANIX.ConnectionStatus conStatus = DeviceIXTANIX.ConnectionStatus.OFFLINE;
+        private byte codigoEvento;
+        private string fechaDocumento = "Fecha";
+        private string horaDocumento = "Hora";
+        // Línea 0 del cuadro de eventos (el PDF la salta)
+        private const string CABECERA = "  Nº   Fecha      Hora   Código";
+
+        public event EventHandler SaveFilePDF_Click;
+        public event EventHandler SaveFileExcel_Click;
+        public event EventHandler refrescarEventos_Click;
+        public event EventHandler OpenFileLogo_Click;
+
+        public Panel_Eventos()
+        {
+            InitializeComponent();
+            textBox_Eventos.Text = CABECERA;
+        }
+
+        /// <summary>Nada de esta pantalla depende del modelo ni de la versión de datos</summary>
+        public void customInitializeComponent(int idEquipo, int versionDatos)
+        {
+        }
+
+        #region Eventos botones
+        private void btn_GuardarEventos_Click(object sender, EventArgs e)
+        {
+            if (SaveFilePDF_Click != null) SaveFilePDF_Click(this, e);
+        }
+        private void btn_guardarExcel_Click(object sender, EventArgs e)
+        {
+            if (SaveFileExcel_Click != null) SaveFileExcel_Click(this, e);
+        }
+        private void btn_refrescarEventos_Click(object sender, EventArgs e)
+        {
+            if (refrescarEventos_Click != null) refrescarEventos_Click(this, e);
+        }
+        private void btn_abrirLogo_Click(object sender, EventArgs e)
+        {
+            if (OpenFileLogo_Click != null) OpenFileLogo_Click(this, e);
+        }
+        #endregion
+
+        #region Propiedades públicas
+        /// <summary>Estado de conexión</summary>
+        [Category("_Device")]
+        [Browsable(true)]
+        [Description("Valor de estado de Conexión")]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
+        public DeviceIXTANIX.ConnectionStatus ConnectionStatusValue
+        {
+            get { return conStatus; }
+            set { conStatus = value; }
+        }
+
+        /// <summary>Código del último evento leído (255: fin del registro)</summary>
+        public byte codigo
+        {
+            get { return codigoEvento; }
+        }
+
+        /// <summary>Añade el evento leído. El evento 0 empieza de nuevo la lista; el código 255 marca el fin del registro y no se lista.</summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public datos.ParamEventosData Datos
+        {
+            set
+            {
+                codigoEvento = value.codigo;
+                if (value.numEvento == 0)
+                {
+                    textBox_Eventos.Text = CABECERA;
+                }
+                if (value.codigo != 255)
+                {
+                    textBox_Eventos.AppendText(Environment.NewLine + String.Format("{0,4}   {1:00}/{2:00}/{3:0000}  {4:00}:{5:00}  {6,4}",
+                        value.numero, value.dia, value.mes, 2000 + value.anho, value.hora, value.minutos, value.codigo));
+                }
+            }
+        }
+        #endregion
+
+        #region Textos del documento PDF
+        [Category("_Etiquetas")]
+        [Localizable(true)]
+        public string eventosOcurridos_text
+        {
+            get { return label_EventosOcurridos.Text; }
+            set { label_EventosOcurridos.Text = value; }
+        }
+        [Category("_Etiquetas")]
+        [Localizable(true)]
+        public string fechaDocumento_text
+        {
+            get { return fechaDocumento; }
+            set { fechaDocumento = value; }
+        }
+        [Category("_Etiquetas")]
+        [Localizable(true)]
+        public string horaDocumento_text
+        {
+            get { return horaDocumento; }
+            set { horaDocumento = value; }
+        }
+        [Category("_Etiquetas")]
+        [Localizable(true)]
+        public string identificador_text
+        {
+            get { return label_identificador.Text; }
+            set { label_identificador.Text = value; }
+        }
+        [Category("_Etiquetas")]
+        [Localizable(true)]
+        public string nombreEmpresa_text
+        {
+            get { return label_nombreEmpresa.Text; }
+            set { label_nombreEmpresa.Text = value; }
+        }
+        [Category("_Etiquetas")]
+        [Localizable(true)]
+        public string nombreUsuario_text
+        {
+            get { return label_nombreUsuario.Text; }
+            set { label_nombreUsuario.Text = value; }
+        }
+        [Category("_Etiquetas")]
+        [Localizable(true)]
+        public string observaciones_text
+        {
+            get { return label_observaciones.Text; }
+            set { label_observaciones.Text = value; }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,221 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using IXTANIX.Communication;
+
+namespace IXTANIX.SCF830D.UI
+{
+    /// <summary>Panel histórico de presiones: una línea por registro leído del controlador (Form_Main lo exporta a PDF)</summary>
+    public partial class Panel_HistPresiones : UserControl
+    {
+        // Unidades de presión (magnitudpresion), en el orden del selector de la configuración
+        private const int BAR = 0;
+        private const int PSI = 1;
+        private const int KGFcm2 = 2;
+        private const int KGF = 3;
+        private const int KPA = 4;
+
+        private DeviceIXTANIX.ConnectionStatus conStatus = DeviceIXTANIX.ConnectionStatus.OFFLINE;
+        private string fechaDocumento = "Fecha";
+        private string horaDocumento = "Hora";
+        private string[] cabeceras = { "Fecha", "Hora", "P. sensor", "P. arranque", "P. fin dem.", "Marcha", "Demanda" };
+        private const string FORMATO = "{0,-10} {1,-8} {2,11} {3,11} {4,11} {5,7} {6,7}";
+
+        /// <summary>Columna i = línea i de textBox_HistPresiones (la 0 es la cabecera): fecha, hora, presión sensor, presión arranque, presión fin demanda, en marcha, demanda</summary>
+        public string[,] array_historico_presiones = new string[7, 4001];
+
+        public event EventHandler SaveFilePDF_Click;
+        public event EventHandler SaveFileExcel_Click;
+        public event EventHandler refrescarHistPresiones_Click;
+        public event EventHandler OpenFileLogo_Click;
+
+        public Panel_HistPresiones()
+        {
+            InitializeComponent();
+            textBox_HistPresiones.Text = String.Format(FORMATO, cabeceras);
+        }
+
+        #region Eventos botones
+        private void btn_GuardarHistPresiones_Click(object sender, EventArgs e)
+        {
+            if (SaveFilePDF_Click != null) SaveFilePDF_Click(this, e);
+        }
+        private void btn_guardarExcel_Click(object sender, EventArgs e)
+        {
+            if (SaveFileExcel_Click != null) SaveFileExcel_Click(this, e);
+        }
+        private void btn_refrescarHistPresiones_Click(object sender, EventArgs e)
+        {
+            if (refrescarHistPresiones_Click != null) refrescarHistPresiones_Click(this, e);
+        }
+        private void btn_abrirLogo_Click(object sender, EventArgs e)
+        {
+            if (OpenFileLogo_Click != null) OpenFileLogo_Click(this, e);
+        }
+        #endregion
+
+        /// <summary>Texto de una presión del controlador: Bar y kgf/cm2 vienen en décimas</summary>
+        private string presion(ushort valor, ushort magnitudpresion)
+        {
+            if (magnitudpresion == BAR || magnitudpresion == KGF)
+                return (valor / 10.0).ToString("0.0");
+            return valor.ToString();
+        }
+
+        private string unidades(ushort magnitudpresion)
+        {
+            switch (magnitudpresion)
+            {
+                case BAR: return "Bar";
+                case PSI: return "PSI";
+                case KGFcm2: return "mH2O";
+                case KGF: return "kgf/cm2";
+                case KPA:
+                default: return "kPa";
+            }
+        }
+
+        #region Propiedades públicas
+        /// <summary>Estado de conexión</summary>
+        [Category("_Device")]
+        [Browsable(true)]
+        [Description("Valor de estado de Conexión")]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
+        public DeviceIXTANIX.ConnectionStatus ConnectionStatusValue
+        {
+            get { return conStatus; }
+            set { conStatus = value; }
+        }
+
+        /// <summary>Añade el registro leído como una línea y una columna de array_historico_presiones. Con el cuadro vacío (refrescar) empieza por la cabecera.</summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public datos.ParamHistPresionesData Datos
+        {
+            set
+            {
+                label_unidades.Text = unidades(value.magnitudpresion);
+                if (textBox_HistPresiones.TextLength == 0)
+                {
+                    textBox_HistPresiones.Text = String.Format(FORMATO, cabeceras);
+                }
+                int i = textBox_HistPresiones.Lines.Length;
+                array_historico_presiones[0, i] = String.Format("{0:00}/{1:00}/{2:0000}", value.dia, value.mes, 2000 + value.anho);
+                array_historico_presiones[1, i] = String.Format("{0:00}:{1:00}:{2:00}", value.hora, value.minutos, value.segundos);
+                array_historico_presiones[2, i] = presion(value.presionRedAgua, value.magnitudpresion);
+                array_historico_presiones[3, i] = presion(value.presionArranque, value.magnitudpresion);
+                array_historico_presiones[4, i] = presion(value.finDemanda, value.magnitudpresion);
+                array_historico_presiones[5, i] = value.estadoEnMarchaPrincipal ? "1" : "0";
+                array_historico_presiones[6, i] = value.estadoDemanda ? "1" : "0";
+                textBox_HistPresiones.AppendText(Environment.NewLine + String.Format(FORMATO,
+                    array_historico_presiones[0, i], array_historico_presiones[1, i], array_historico_presiones[2, i], array_historico_presiones[3, i],
+                    array_historico_presiones[4, i], array_historico_presiones[5, i], array_historico_presiones[6, i]));
+            }
+        }
+        #endregion
+
+        #region Textos del documento PDF
+        [Category("_Etiquetas")]
+        [Localizable(true)]
+        public string label_histPresiones_text
+        {
+            get { return label_HistoricoPresiones.Text; }
+            set { label_HistoricoPresiones.Text = value; }
+        }
+        [Category("_Etiquetas")]
+        [Localizable(true)]
+        public string fechaDocumento_text
+        {
+            get { return fechaDocumento; }
+            set { fechaDocumento = value; }
+        }
+        [Category("_Etiquetas")]
+        [Localizable(true)]
+        public string horaDocumento_text
+        {
+            get { return horaDocumento; }
+            set { horaDocumento = value; }
+        }
+        [Category("_Etiquetas")]
+        [Localizable(true)]
+        public string identificador_text
+        {
+            get { return label_identificador.Text; }
+            set { label_identificador.Text = value; }
+        }
+        [Category("_Etiquetas")]
+        [Localizable(true)]
+        public string nombreEmpresa_text
+        {
+            get { return label_nombreEmpresa.Text; }
+            set { label_nombreEmpresa.Text = value; }
+        }
+        [Category("_Etiquetas")]
+        [Localizable(true)]
+        public string nombreUsuario_text
+        {
+            get { return label_nombreUsuario.Text; }
+            set { label_nombreUsuario.Text = value; }
+        }
+        [Category("_Etiquetas")]
+        [Localizable(true)]
+        public string observaciones_text
+        {
+            get { return label_observaciones.Text; }
+            set { label_observaciones.Text = value; }
+        }
+        #endregion
+
+        #region Cabeceras de las columnas (línea 0 y PDF)
+        [Category("_Etiquetas")]
+        [Localizable(true)]
+        public string label_historicoFecha_text
+        {
+            get { return cabeceras[0]; }
+            set { cabeceras[0] = value; }
+        }
+        [Category("_Etiquetas")]
+        [Localizable(true)]
+        public string label_historicoHora_text
+        {
+            get { return cabeceras[1]; }
+            set { cabeceras[1] = value; }
+        }
+        [Category("_Etiquetas")]
+        [Localizable(true)]
+        public string label_presionSensor_text
+        {
+            get { return cabeceras[2]; }
+            set { cabeceras[2] = value; }
+        }
+        [Category("_Etiquetas")]
+        [Localizable(true)]
+        public string label_activarDemanda_text
+        {
+            get { return cabeceras[3]; }
+            set { cabeceras[3] = value; }
+        }
+        [Category("_Etiquetas")]
+        [Localizable(true)]
+        public string label_desactivarDemanda_text
+        {
+            get { return cabeceras[4]; }
+            set { cabeceras[4] = value; }
+        }
+        [Category("_Etiquetas")]
+        [Localizable(true)]
+        public string label_enMarcha_text
+        {
+            get { return cabeceras[5]; }
+            set { cabeceras[5] = value; }
+        }
+        [Category("_Etiquetas")]
+        [Localizable(true)]
+        public string label_demanda_text
+        {
+            get { return cabeceras[6]; }
+            set { cabeceras[6] = value; }
+        }
+        #endregion
+    }
+}
