@@ -1,19 +1,12 @@
 using System;
 using System.Windows.Forms;
 using System.ComponentModel;
-using IXTANIX.ToolStrips.MainToolStrip;
-using IXTANIX.Indicators.RadioButtons;
 using IXTANIX.Communication;
-using IXTANIX.Indicators.EdinPad;
-using IXTANIX.MessageBoxs;
-using IXTANIX.Common;
-using IXTANIX.Access;
-using IXTANIX.Buttons.ImageButton;
-using IXTANIX.Controls.Labels;
+using static IXTANIX.Access;
 
 namespace IXTANIX.SCF830D.UI
 {
-    public partial class Panel_ConfiguracionSCF830D : UserControl
+    public partial class Panel_Configuracion : UserControl
     {
         #region--------------------------Métodos---------------------------
         /// <summary>
@@ -30,6 +23,8 @@ namespace IXTANIX.SCF830D.UI
             else if (configuracionRS485 == 0x03) { radioButton_opc1.Checked = false; radioButton_opc2.Checked = false; radioButton_opc3.Checked = false; radioButton_opc4.Checked = true; }
             if (asignacionIP == 0x00) { radioButton_DHCP.Checked = true; radioButton_IPfija.Checked = false; label_direccionIP.Enabled = false; maskedTextBoxIP.Enabled = false; label_mascara.Enabled = false; maskedTextBoxSM.Enabled = false; label_puertaEnlace.Enabled = false; maskedTextBoxGW.Enabled = false; }
             else { radioButton_DHCP.Checked = false; radioButton_IPfija.Checked = true; label_direccionIP.Enabled = true; maskedTextBoxIP.Enabled = true; label_mascara.Enabled = true; maskedTextBoxSM.Enabled = true; label_puertaEnlace.Enabled = true; maskedTextBoxGW.Enabled = true; }
+            selectedRS485Mode = configuracionRS485;
+            selectedIpMode = asignacionIP;
             #endregion
         }
         #endregion
@@ -197,6 +192,8 @@ namespace IXTANIX.SCF830D.UI
                     // Recorded only after all five values are converted, so the next change
                     // converts from this unit.
                     magnitudpresionAntiguo = (ushort)comboBox_c91.SelectedIndex;
+                    valorNumC117 = numericUpDown_c117.Value;
+                    valorNumC118 = numericUpDown_c118.Value;
                 }
 
         }
@@ -285,10 +282,11 @@ namespace IXTANIX.SCF830D.UI
 		/// Must run after InitializeComponent, because it removes and reorders tabs and sets
 		/// SelectedIndex on controls that the designer creates.
 		/// </summary>
-		public void customInitializeComponent(int idEquipo)
+		public void customInitializeComponent(int idEquipo, int versionDatos)
 		{
 			idEquipoConfi = idEquipo;
-			enableParameters(idEquipo);
+			versionDatosConfi = versionDatos;
+			enableParameters(idEquipo, versionDatos);
 		}
 
        /// <summary>
@@ -296,8 +294,9 @@ namespace IXTANIX.SCF830D.UI
        /// set it. The 18 check is a separate if, but the ids are distinct, so at most one branch
        /// runs.
        /// </summary>
-       public void enableParameters (int idEquipo)
+       public void enableParameters (int idEquipo, int versionDatos)
 	   {
+	   	    versionDatosConfi = versionDatos;
 	   	    if(idEquipo == 15)
 	   	    {
 				tabControl_main.Controls.Remove(tabPage_Test);
@@ -568,7 +567,7 @@ namespace IXTANIX.SCF830D.UI
 
         /// <summary>
         /// Converts a kPa figure into the unit at index magnitudpresion and rounds it to that
-        /// unit's precision. Example for BAR: 250 gives 25.0. The result passes through
+        /// unit's precision. Example for BAR: 250 gives 2.5. The result passes through
         /// limitesPresiones, so it is already clamped and the boxes are re-ranged.
         /// </summary>
         public  decimal ConvertirPresionDeKPa(double PresionKPa, int magnitudpresion)
@@ -578,7 +577,7 @@ namespace IXTANIX.SCF830D.UI
             switch (magnitudpresion)
             {
                 case BAR:
-                    PresionCalculo = PresionKPa / 10;
+                    PresionCalculo = PresionKPa / 100;
                     PresionCalculo = Math.Round(PresionCalculo, 1);                    
                     break;
                 case PSI:
@@ -617,9 +616,8 @@ namespace IXTANIX.SCF830D.UI
             switch (magnitudpresion)
             {
                 case BAR:
-                    // In BAR the value is multiplied by 100 here, while ConvertirPresionDeKPa
-                    // divides by 10. The two are not exact inverses: 1.0 becomes 100 here, and 100
-                    // becomes 10.0 there.
+                    // In BAR the value is multiplied by 100 here, and ConvertirPresionDeKPa
+                    // divides by 100: 1.0 becomes 100 here, and 100 becomes 1.0 there.
                     PresionCalculo = Convert.ToDouble(PresionKPa * 100);
                     break;
                 case PSI:

@@ -10,7 +10,6 @@ namespace IXTANIX.SCF830D.UI
     using System.Windows.Forms.DataVisualization.Charting;
     using System.Runtime.Serialization.Formatters.Binary;
 
-    using IXTANIX.Common;
     using IXTANIX.SCF830D;
     using iTextSharp.text.pdf;
     using iTextSharp.text;
@@ -20,7 +19,7 @@ namespace IXTANIX.SCF830D.UI
     /// <summary>
     /// Panel de configuración del equipo SCF830D.
     /// </summary>
-    public partial class Panel_ConfiguracionSCF830D : UserControl
+    public partial class Panel_Configuracion : UserControl
     {
 
         #region configuracionSCF830D
@@ -433,7 +432,7 @@ namespace IXTANIX.SCF830D.UI
             /* Establece la matriz de 2 por 6 elementos allí mismo. Cada elemento de la lista tiene 2 elementos:
                          x       y          */
 
-            panel_SensorConfC21.sensorNivelCombustible(2);
+            panel_SensorConfC22.sensorNivelCombustible(2);
 
             
             // The six points go in as value/resistance pairs at indices 0..5, matching the order
@@ -698,7 +697,7 @@ namespace IXTANIX.SCF830D.UI
             tableLayoutPanel_Main.Controls.Add((Control)panel_SensorConfC24, 0, 1);
             tableLayoutPanel_toolStrip.Visible = false;
 
-            panel_SensorConfC21.sensorNivelCombustible(3);
+            panel_SensorConfC24.sensorNivelCombustible(3);
 
             panel_SensorConfC24.columna_y_Text = "ºC";
             panel_SensorConfC24.eje_y_Text = "ºC";
