@@ -73,34 +73,34 @@ namespace IXTANIX.SCF830D.UI
             // comboBox_FechaHora
             // 
             this.comboBox_FechaHora.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBox_FechaHora.Location = new System.Drawing.Point(110, 5);
+            this.comboBox_FechaHora.Location = new System.Drawing.Point(90, 5);
             this.comboBox_FechaHora.Name = "comboBox_FechaHora";
-            this.comboBox_FechaHora.Size = new System.Drawing.Size(150, 21);
+            this.comboBox_FechaHora.Size = new System.Drawing.Size(130, 21);
             this.comboBox_FechaHora.SelectionChangeCommitted += new System.EventHandler(this.comboBox_FechaHora_SelectionChangeCommitted);
             // 
             // btn_refrescarDatosGrafica
             // 
-            this.btn_refrescarDatosGrafica.Location = new System.Drawing.Point(270, 4);
+            this.btn_refrescarDatosGrafica.Location = new System.Drawing.Point(230, 4);
             this.btn_refrescarDatosGrafica.Name = "btn_refrescarDatosGrafica";
-            this.btn_refrescarDatosGrafica.Size = new System.Drawing.Size(100, 23);
+            this.btn_refrescarDatosGrafica.Size = new System.Drawing.Size(90, 23);
             this.btn_refrescarDatosGrafica.Text = "Refrescar";
             this.btn_refrescarDatosGrafica.UseVisualStyleBackColor = true;
             this.btn_refrescarDatosGrafica.Click += new System.EventHandler(this.btn_refrescarDatosGrafica_Click);
             // 
             // btn_guardarPDF
             // 
-            this.btn_guardarPDF.Location = new System.Drawing.Point(430, 4);
+            this.btn_guardarPDF.Location = new System.Drawing.Point(330, 4);
             this.btn_guardarPDF.Name = "btn_guardarPDF";
-            this.btn_guardarPDF.Size = new System.Drawing.Size(100, 23);
+            this.btn_guardarPDF.Size = new System.Drawing.Size(90, 23);
             this.btn_guardarPDF.Text = "Guardar PDF";
             this.btn_guardarPDF.UseVisualStyleBackColor = true;
             this.btn_guardarPDF.Click += new System.EventHandler(this.btn_guardarPDF_Click);
             // 
             // btn_guardarExcel
             // 
-            this.btn_guardarExcel.Location = new System.Drawing.Point(536, 4);
+            this.btn_guardarExcel.Location = new System.Drawing.Point(430, 4);
             this.btn_guardarExcel.Name = "btn_guardarExcel";
-            this.btn_guardarExcel.Size = new System.Drawing.Size(100, 23);
+            this.btn_guardarExcel.Size = new System.Drawing.Size(90, 23);
             this.btn_guardarExcel.Text = "Guardar Excel";
             this.btn_guardarExcel.UseVisualStyleBackColor = true;
             this.btn_guardarExcel.Click += new System.EventHandler(this.btn_guardarExcel_Click);
