@@ -123,6 +123,8 @@ namespace SSW1005.Tests
                 {
                     Assert.Equal(0, panel.idioma);
                     Assert.Equal("Conectar", Control<Button>(panel, "button_conectar").Text);
+                    ComboBox configuracion = Control<ComboBox>(panel, "comboBox_configuracionRS485");
+                    configuracion.SelectedIndex = 2;
 
                     // Form_Main changes the culture and puts the panel back in its frame.
                     Thread.CurrentThread.CurrentUICulture = new CultureInfo("en-GB");
@@ -130,6 +132,7 @@ namespace SSW1005.Tests
                     form.Controls.Add(panel);
                     Assert.Equal(1, panel.idioma);
                     Assert.Equal("Connect", Control<Button>(panel, "button_conectar").Text);
+                    Assert.Equal("Mode 3 (19200 8N1)", configuracion.Text);
                 }
             }
             finally { Thread.CurrentThread.CurrentUICulture = anterior; }

@@ -204,10 +204,10 @@ namespace IXTANIX.SCF830D.UI
             // 
             this.comboBox_configuracionRS485.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox_configuracionRS485.Items.AddRange(new object[] {
-            "9600 8N1",
-            "9600 8E1",
-            "19200 8N1",
-            "19200 8E1"});
+            "Modo 1 (9600 8N1)",
+            "Modo 2 (9600 8E1)",
+            "Modo 3 (19200 8N1)",
+            "Modo 4 (19200 8E1)"});
             this.comboBox_configuracionRS485.Location = new System.Drawing.Point(125, 78);
             this.comboBox_configuracionRS485.Name = "comboBox_configuracionRS485";
             this.comboBox_configuracionRS485.Size = new System.Drawing.Size(180, 21);

@@ -45,6 +45,12 @@ namespace IXTANIX.SCF830D.UI
         /// </summary>
         private bool conectado = true;
 
+        /// <summary>
+        /// The RS-485 settings 0..3 are the configuration panel's modes 1..4; the link's speed and
+        /// framing for each are those ModbusRtuDeviceIXTANIX uses.
+        /// </summary>
+        private static readonly string[] tramasRS485 = { "9600 8N1", "9600 8E1", "19200 8N1", "19200 8E1" };
+
         /// <summary>Model ids in the order of comboBox_modelo's items.</summary>
         private static readonly int[] idsEquipo = { 15, 16, 18 };
 
@@ -197,6 +203,8 @@ namespace IXTANIX.SCF830D.UI
                 button_conectar.Text = "Connect";
                 button_desconectar.Text = "Disconnect";
             }
+            for (int i = 0; i < tramasRS485.Length; i++)
+                comboBox_configuracionRS485.Items[i] = ((idioma == 0) ? "Modo " : "Mode ") + (i + 1) + " (" + tramasRS485[i] + ")";
         }
     }
 }
