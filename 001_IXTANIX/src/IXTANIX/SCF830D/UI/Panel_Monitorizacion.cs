@@ -30,14 +30,12 @@ namespace IXTANIX.SCF830D.UI
 
         private int Idioma = 0;
         private int idEquipoConfi;
-        private int versionDatosConfi;
         private bool alarmas;
         private DeviceIXTANIX.ConnectionStatus conStatus = DeviceIXTANIX.ConnectionStatus.OFFLINE;
 
         /// <summary>Last data read for each half (the same object for a full USB read).</summary>
         private datos.ParamMonitorizacionData datosGrupo1;
         private datos.ParamMonitorizacionData datosGrupo2;
-        private bool alarmaActiva;
 
         public Panel_Monitorizacion()
         {
@@ -59,12 +57,12 @@ namespace IXTANIX.SCF830D.UI
         /// <summary>
         /// Shows only what the model has: the priming-tank demand on model 15 and the
         /// mains-failure demand on model 16 (the configuration panel offers their settings only
-        /// on those models); model 18 names its batteries start and monitor battery.
+        /// on those models); model 18 names its batteries start and monitor battery. Nothing on
+        /// this screen depends on versionDatos.
         /// </summary>
         public void customInitializeComponent(int idEquipo, int versionDatos)
         {
             idEquipoConfi = idEquipo;
-            versionDatosConfi = versionDatos;
             label_demandaDepositoCebado.Visible = label_demandaDepositoCebado_valor.Visible = (idEquipo != 16 && idEquipo != 18);
             label_demandaFalloRed.Visible = label_demandaFalloRed_valor.Visible = (idEquipo != 15 && idEquipo != 18);
             seleccionIdioma(Idioma);
@@ -135,7 +133,7 @@ namespace IXTANIX.SCF830D.UI
         {
             set
             {
-                alarmaActiva = false;
+                bool alarmaActiva = false;
                 foreach (System.Reflection.FieldInfo campo in typeof(datos.ParamAlarmasData).GetFields())
                 {
                     if (campo.FieldType == typeof(bool) && (bool)campo.GetValue(value))
