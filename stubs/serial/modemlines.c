@@ -3,7 +3,7 @@
  *
  * A pseudo-terminal (such as one end of a socat pair) has no modem lines, and the kernel
  * refuses the ioctls that get and set them ("Inappropriate ioctl for device"); Mono's
- * SerialPort.Open sets DTR and RTS through them and fails. Preloaded into the program
+ * SerialPort.Open sets DTR and RTS through them (TIOCMGET, then TIOCMSET) and fails. Preloaded into the program
  * (LD_PRELOAD=.../libmodemlines.so), this library answers TIOCMGET, TIOCMSET, TIOCMBIS and
  * TIOCMBIC where the device refuses them: it keeps the lines the program sets, per file
  * descriptor, and reports them back with CTS, DSR and CD raised. Every other call, and these
