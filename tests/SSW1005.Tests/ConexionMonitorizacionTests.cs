@@ -4,14 +4,23 @@ using System.Globalization;
 using System.Threading;
 using System.Windows.Forms;
 using IXTANIX.Communication;
+using IXTANIX.Communication.ModbusTCP;
 using IXTANIX.SCF830D;
 using IXTANIX.SCF830D.UI;
 using Xunit;
 
 namespace SSW1005.Tests
 {
-    public class ConexionMonitorizacionTests
+    /// <summary>The connection-mode and monitoring screens as Form_Main drives them (monitoring reads the controller stand-in over Modbus TCP).</summary>
+    public class ConexionMonitorizacionTests : IClassFixture<StandInFixture>
     {
+        private readonly StandInFixture standIn;
+
+        public ConexionMonitorizacionTests(StandInFixture standIn)
+        {
+            this.standIn = standIn;
+        }
+
         static T Control<T>(Control panel, string name) where T : Control
         {
             return (T)panel.Controls.Find(name, true)[0];
@@ -143,59 +152,54 @@ namespace SSW1005.Tests
         {
             CultureInfo anterior = Thread.CurrentThread.CurrentCulture;
             Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+            ModbusTcpDeviceIXTANIX device = new ModbusTcpDeviceIXTANIX();
             try
             {
+                device.Setup("127.0.0.1", standIn.TcpPort);
+                device.Open();
+                datos data = new datos(device);
                 Panel_Monitorizacion panel = new Panel_Monitorizacion();
-                panel.customInitializeComponent(16, 8);
+                panel.customInitializeComponent(device.DeviceID.IDEquipo, device.DeviceID.VersionDatos);
                 string Valor(string nombre) => Control<Label>(panel, "label_" + nombre + "_valor").Text;
 
-                // The two halves datos reads in turn over Modbus.
-                panel.Datos = new datos.ParamMonitorizacionData
-                {
-                    accesoMonitorizacionModBus = 1, modoAUTOprincipal = true, estadoEnMarcha = true,
-                    tensionBateria = 245, intensidadCarga = 12, tensionBateriaB = 243, intensidadCargaB = 8,
-                    tensionRed = 230, frecuencia = 50, frecuenciaDecimal = 1, nivelCombustible = 80, presionAceite = 35,
-                    tempRefrigerante = 82, tempMotor = 90, velocidadMotor = 1780, horasMotorAcumuladas = 1234, minMotorAcumuladas = 56
-                };
-                panel.Datos = new datos.ParamMonitorizacionData
-                {
-                    accesoMonitorizacionModBus = 2, presionRedBomba = 125, magnitudpresion = 0,
-                    demandaPrincipalPresostato = true, demandaFalloRed = true
-                };
-                Assert.Equal("AUTO", Valor("modo"));
-                Assert.Equal("En marcha", Valor("estado"));
-                Assert.Equal("24.5 V", Valor("tensionBateriaA"));
-                Assert.Equal("1.2 A", Valor("intensidadCargaA"));
-                Assert.Equal("24.3 V", Valor("tensionBateriaB"));
+                // Form_Main's lecturaMonitorizacion: one read a tick, each giving one half.
+                data.ReadParamMonitorizacion();
+                panel.Datos = data.ParamMonitorizacion;
+                Assert.Equal("OFF", Valor("modo"));
+                Assert.Equal("Parado", Valor("estado"));
+                Assert.Equal("26.2 V", Valor("tensionBateriaA"));
+                Assert.Equal("3.5 A", Valor("intensidadCargaA"));
+                Assert.Equal("25.8 V", Valor("tensionBateriaB"));
                 Assert.Equal("230 V", Valor("tensionRed"));
-                Assert.Equal("50.1 Hz", Valor("frecuencia"));
-                Assert.Equal("80 %", Valor("nivelCombustible"));
-                Assert.Equal("3.5 Bar", Valor("presionAceite"));
-                Assert.Equal("82 ºC", Valor("tempRefrigerante"));
-                Assert.Equal("1780 rpm", Valor("velocidadMotor"));
-                Assert.Equal("1234 h 56 min", Valor("horasMotor"));
-                Assert.Equal("12.5 Bar", Valor("presionRed"));
-                Assert.Equal("Sí", Valor("demandaPresostato"));
+                Assert.Equal("50.2 Hz", Valor("frecuencia"));
+                Assert.Equal("85 %", Valor("nivelCombustible"));
+                Assert.Equal("4.5 Bar", Valor("presionAceite"));
+                Assert.Equal("78 ºC", Valor("tempRefrigerante"));
+                Assert.Equal("40 ºC", Valor("tempMotor"));
+                Assert.Equal("1234 h 30 min", Valor("horasMotor"));
+
+                data.ReadParamMonitorizacion();
+                panel.Datos = data.ParamMonitorizacion;
+                Assert.Equal("72 PSI", Valor("presionRed"));
                 Assert.Equal("Sí", Valor("demandaFalloRed"));
-                Assert.Equal("No", Valor("demandaSensorPresion"));
+                Assert.Equal("No", Valor("demandaPresostato"));
+                Assert.Equal("26.2 V", Valor("tensionBateriaA"));
 
                 // The next first half leaves the second half's values in place.
-                panel.Datos = new datos.ParamMonitorizacionData { accesoMonitorizacionModBus = 1, modoMANprincipal = true, tensionRed = 231 };
-                Assert.Equal("MAN", Valor("modo"));
-                Assert.Equal("231 V", Valor("tensionRed"));
-                Assert.Equal("12.5 Bar", Valor("presionRed"));
-                Assert.Equal("Sí", Valor("demandaPresostato"));
+                data.ReadParamMonitorizacion();
+                panel.Datos = data.ParamMonitorizacion;
+                Assert.Equal("230 V", Valor("tensionRed"));
+                Assert.Equal("72 PSI", Valor("presionRed"));
 
                 // A full USB read replaces both, in the unit it names.
-                panel.Datos = new datos.ParamMonitorizacionData { accesoMonitorizacionModBus = 0, presionRedBomba = 181, magnitudpresion = 1 };
-                Assert.Equal("181 PSI", Valor("presionRed"));
-                Assert.Equal("No", Valor("demandaPresostato"));
+                panel.Datos = new datos.ParamMonitorizacionData { accesoMonitorizacionModBus = 0, presionRedBomba = 125, magnitudpresion = 0 };
+                Assert.Equal("12.5 Bar", Valor("presionRed"));
+                Assert.Equal("No", Valor("demandaFalloRed"));
                 Assert.Equal("0 V", Valor("tensionRed"));
 
-                // Alarm state: any active alarm lights label_Alarma; Form_Main clears the flag.
-                datos.ParamAlarmasData alarmas = new datos.ParamAlarmasData();
-                alarmas.AL40_surgeArrester = true;
-                panel.estadoDatosAlarmas = alarmas;
+                // lecturaEstadoAlarmas: an active alarm lights label_Alarma; Form_Main clears the flag.
+                data.ReadAlarmas();
+                panel.estadoDatosAlarmas = data.ParamAlarmas;
                 Assert.True(panel.estadoAlarmas);
                 Assert.Equal(Color.Red, panel.label_Alarma.BackColor);
                 panel.estadoAlarmas = false;
@@ -203,7 +207,11 @@ namespace SSW1005.Tests
                 Assert.False(panel.estadoAlarmas);
                 Assert.NotEqual(Color.Red, panel.label_Alarma.BackColor);
             }
-            finally { Thread.CurrentThread.CurrentCulture = anterior; }
+            finally
+            {
+                device.Close();
+                Thread.CurrentThread.CurrentCulture = anterior;
+            }
         }
 
         [Fact]
