@@ -50,10 +50,80 @@ namespace IXTANIX.Communication
         public event EventHandler IdChangeEvent;
 
         protected ConnectionStatus status = ConnectionStatus.OFFLINE;
+        protected readonly object linkLock = new object();
 
-        public abstract void Open();
-        public abstract void Close();
         public abstract ConnectionMode GetConnectionMode();
+
+        /// <summary>Opens the link (throws when there is no device to open).</summary>
+        protected abstract void OpenLink();
+        /// <summary>Reads the controller's identity over the open link.</summary>
+        protected abstract DeviceIdentity ReadIdentity();
+        protected abstract void CloseLink();
+        protected abstract bool LinkOpen { get; }
+
+        /// <summary>
+        /// Opens the link and reads the controller's identity: ONLINE and NewDeviceEvent. A link that
+        /// does not open or a controller that does not answer leaves the status OFFLINE; no throw.
+        /// </summary>
+        public void Open()
+        {
+            lock (linkLock)
+            {
+                CloseLink();
+                status = ConnectionStatus.OFFLINE;
+                DeviceIdentity id;
+                try
+                {
+                    OpenLink();
+                    status = ConnectionStatus.CONNECTED;
+                    id = ReadIdentity();
+                }
+                catch (Exception)
+                {
+                    CloseLink();
+                    status = ConnectionStatus.OFFLINE;
+                    return;
+                }
+                SetIdentity(id);
+            }
+        }
+
+        public void Close()
+        {
+            lock (linkLock)
+            {
+                CloseLink();
+                status = ConnectionStatus.OFFLINE;
+            }
+        }
+
+        /// <summary>
+        /// One transfer over the open link. A transfer that fails closes the link and leaves the
+        /// status NOTLINKED (unless the link says the controller did answer); it throws either way.
+        /// </summary>
+        protected T Transfer<T>(Func<T> transfer)
+        {
+            lock (linkLock)
+            {
+                if (!LinkOpen)
+                    throw new System.IO.IOException("Link to the controller not open");
+                try
+                {
+                    return transfer();
+                }
+                catch (Exception e) when (LinkLost(e))
+                {
+                    CloseLink();
+                    status = ConnectionStatus.NOTLINKED;
+                    throw;
+                }
+            }
+        }
+
+        protected virtual bool LinkLost(Exception e)
+        {
+            return true;
+        }
 
         public ConnectionStatus GetConnectionStatus()
         {

@@ -10,7 +10,7 @@ namespace IXTANIX.Communication.ModbusRTU
     /// (serial). A read or write that fails closes the port and leaves the status NOTLINKED; a
     /// Modbus exception response leaves the link as it is. Both throw.
     /// </summary>
-    public class ModbusRtuDeviceIXTANIX : DeviceIXTANIX
+    public class ModbusRtuDeviceIXTANIX : ModbusDeviceIXTANIX
     {
         private const int IoTimeout = 1000;
 
@@ -22,7 +22,6 @@ namespace IXTANIX.Communication.ModbusRTU
         private static readonly int[] BaudRates = { 9600, 9600, 19200, 19200 };
         private static readonly Parity[] Parities = { Parity.None, Parity.Even, Parity.None, Parity.Even };
 
-        private readonly object linkLock = new object();
         private string portName;
         private byte slaveId = 1;
         private int mode;
@@ -38,43 +37,19 @@ namespace IXTANIX.Communication.ModbusRTU
             }
         }
 
-        public override void Open()
+        protected override void OpenLink()
         {
-            lock (linkLock)
-            {
-                CloseLink();
-                status = ConnectionStatus.OFFLINE;
-                DeviceIdentity id;
-                try
-                {
-                    int m = (mode >= 0 && mode < BaudRates.Length) ? mode : 0;
-                    port = new SerialPort(portName, BaudRates[m], Parities[m], 8, StopBits.One);
-                    port.Handshake = Handshake.None;
-                    port.ReadTimeout = IoTimeout;
-                    port.WriteTimeout = IoTimeout;
-                    port.Open();
-                    status = ConnectionStatus.CONNECTED;
-                    // Identity: IR90 = model (IDEquipo), IR91 = VersionDatos, IR92 = NumeroSerie.
-                    int[] ir = Transact(ModbusPdu.Request(ModbusPdu.ReadInput, 90, 3));
-                    id = new DeviceIdentity { IDEquipo = (byte)ir[0], VersionDatos = (byte)ir[1], NumeroSerie = (uint)ir[2] };
-                }
-                catch (Exception)
-                {
-                    CloseLink();
-                    status = ConnectionStatus.OFFLINE;
-                    return;
-                }
-                SetIdentity(id);
-            }
+            int m = (mode >= 0 && mode < BaudRates.Length) ? mode : 0;
+            port = new SerialPort(portName, BaudRates[m], Parities[m], 8, StopBits.One);
+            port.Handshake = Handshake.None;
+            port.ReadTimeout = IoTimeout;
+            port.WriteTimeout = IoTimeout;
+            port.Open();
         }
 
-        public override void Close()
+        protected override bool LinkOpen
         {
-            lock (linkLock)
-            {
-                CloseLink();
-                status = ConnectionStatus.OFFLINE;
-            }
+            get { return port != null; }
         }
 
         public override ConnectionMode GetConnectionMode()
@@ -82,48 +57,8 @@ namespace IXTANIX.Communication.ModbusRTU
             return ConnectionMode.ModbusRtu;
         }
 
-        /// <summary>Registers start..start+count-1, as 0..65535.</summary>
-        public int[] ReadHoldingPacket(int start, int count)
-        {
-            return Request(ModbusPdu.ReadHolding, start, count);
-        }
-
-        /// <summary>Input registers start..start+count-1, as 0..65535.</summary>
-        public int[] ReadInputPacket(int start, int count)
-        {
-            return Request(ModbusPdu.ReadInput, start, count);
-        }
-
-        public void WriteHoldingPacket(int reg, int value)
-        {
-            Request(ModbusPdu.WriteSingle, reg, value);
-        }
-
-        private int[] Request(byte function, int a, int b)
-        {
-            lock (linkLock)
-            {
-                if (port == null)
-                    throw new IOException("Modbus RTU link not open");
-                try
-                {
-                    return Transact(ModbusPdu.Request(function, a, b));
-                }
-                catch (ModbusPdu.ModbusException)
-                {
-                    throw;
-                }
-                catch (Exception)
-                {
-                    CloseLink();
-                    status = ConnectionStatus.NOTLINKED;
-                    throw;
-                }
-            }
-        }
-
         /// <summary>Sends [slave, pdu, crc] and reads the reply frame, checking slave, function and CRC.</summary>
-        private int[] Transact(byte[] pdu)
+        protected override int[] Transact(byte[] pdu)
         {
             byte[] frame = new byte[pdu.Length + 3];
             frame[0] = slaveId;
@@ -137,7 +72,7 @@ namespace IXTANIX.Communication.ModbusRTU
             int total;
             if (reply[1] == (pdu[0] | 0x80))
                 total = 5;
-            else if (reply[1] == ModbusPdu.WriteSingle && pdu[0] == ModbusPdu.WriteSingle)
+            else if (reply[1] == WriteSingle && pdu[0] == WriteSingle)
                 total = 8;
             else if (reply[1] == pdu[0])
                 total = 5 + reply[2];
@@ -148,7 +83,7 @@ namespace IXTANIX.Communication.ModbusRTU
                 throw new IOException("Modbus RTU reply with a bad CRC");
             if (reply[0] != slaveId)
                 throw new IOException("Modbus RTU reply from another slave");
-            return ModbusPdu.Parse(pdu, reply, 1, total - 3);
+            return Parse(pdu, reply, 1, total - 3);
         }
 
         /// <summary>Mono's SerialPort: read in a loop until the length, each Read bounded by ReadTimeout.</summary>
@@ -184,7 +119,7 @@ namespace IXTANIX.Communication.ModbusRTU
             frame[frame.Length - 1] = (byte)(crc >> 8);
         }
 
-        private void CloseLink()
+        protected override void CloseLink()
         {
             try
             {

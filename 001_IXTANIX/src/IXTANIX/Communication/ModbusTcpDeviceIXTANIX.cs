@@ -10,13 +10,12 @@ namespace IXTANIX.Communication.ModbusTCP
     /// A read or write that fails closes the link and leaves the status NOTLINKED; a Modbus
     /// exception response leaves the link as it is. Both throw.
     /// </summary>
-    public class ModbusTcpDeviceIXTANIX : DeviceIXTANIX
+    public class ModbusTcpDeviceIXTANIX : ModbusDeviceIXTANIX
     {
         private const int ConnectTimeout = 3000;
         private const int IoTimeout = 2000;
         private const byte UnitId = 1;
 
-        private readonly object linkLock = new object();
         private string ip;
         private int port = 502;
         private TcpClient client;
@@ -32,46 +31,22 @@ namespace IXTANIX.Communication.ModbusTCP
             }
         }
 
-        public override void Open()
+        protected override void OpenLink()
         {
-            lock (linkLock)
-            {
-                CloseLink();
-                status = ConnectionStatus.OFFLINE;
-                DeviceIdentity id;
-                try
-                {
-                    client = new TcpClient();
-                    IAsyncResult connecting = client.BeginConnect(ip, port, null, null);
-                    if (!connecting.AsyncWaitHandle.WaitOne(ConnectTimeout))
-                        throw new TimeoutException();
-                    client.EndConnect(connecting);
-                    client.NoDelay = true;
-                    client.ReceiveTimeout = IoTimeout;
-                    client.SendTimeout = IoTimeout;
-                    stream = client.GetStream();
-                    status = ConnectionStatus.CONNECTED;
-                    // Identity: IR90 = model (IDEquipo), IR91 = VersionDatos, IR92 = NumeroSerie.
-                    int[] ir = Transact(ModbusPdu.Request(ModbusPdu.ReadInput, 90, 3));
-                    id = new DeviceIdentity { IDEquipo = (byte)ir[0], VersionDatos = (byte)ir[1], NumeroSerie = (uint)ir[2] };
-                }
-                catch (Exception)
-                {
-                    CloseLink();
-                    status = ConnectionStatus.OFFLINE;
-                    return;
-                }
-                SetIdentity(id);
-            }
+            client = new TcpClient();
+            IAsyncResult connecting = client.BeginConnect(ip, port, null, null);
+            if (!connecting.AsyncWaitHandle.WaitOne(ConnectTimeout))
+                throw new TimeoutException();
+            client.EndConnect(connecting);
+            client.NoDelay = true;
+            client.ReceiveTimeout = IoTimeout;
+            client.SendTimeout = IoTimeout;
+            stream = client.GetStream();
         }
 
-        public override void Close()
+        protected override bool LinkOpen
         {
-            lock (linkLock)
-            {
-                CloseLink();
-                status = ConnectionStatus.OFFLINE;
-            }
+            get { return stream != null; }
         }
 
         public override ConnectionMode GetConnectionMode()
@@ -79,48 +54,8 @@ namespace IXTANIX.Communication.ModbusTCP
             return ConnectionMode.ModbusTcp;
         }
 
-        /// <summary>Registers start..start+count-1, as 0..65535.</summary>
-        public int[] ReadHoldingPacket(int start, int count)
-        {
-            return Request(ModbusPdu.ReadHolding, start, count);
-        }
-
-        /// <summary>Input registers start..start+count-1, as 0..65535.</summary>
-        public int[] ReadInputPacket(int start, int count)
-        {
-            return Request(ModbusPdu.ReadInput, start, count);
-        }
-
-        public void WriteHoldingPacket(int reg, int value)
-        {
-            Request(ModbusPdu.WriteSingle, reg, value);
-        }
-
-        private int[] Request(byte function, int a, int b)
-        {
-            lock (linkLock)
-            {
-                if (stream == null)
-                    throw new IOException("Modbus TCP link not open");
-                try
-                {
-                    return Transact(ModbusPdu.Request(function, a, b));
-                }
-                catch (ModbusPdu.ModbusException)
-                {
-                    throw;
-                }
-                catch (Exception)
-                {
-                    CloseLink();
-                    status = ConnectionStatus.NOTLINKED;
-                    throw;
-                }
-            }
-        }
-
         /// <summary>Sends one request behind an MBAP header and reads its reply.</summary>
-        private int[] Transact(byte[] pdu)
+        protected override int[] Transact(byte[] pdu)
         {
             transaction++;
             byte[] frame = new byte[7 + pdu.Length];
@@ -137,7 +72,7 @@ namespace IXTANIX.Communication.ModbusTCP
                 || length < 1 || length > 253)
                 throw new IOException("Bad Modbus TCP reply header");
             byte[] reply = ReadExactly(length);
-            return ModbusPdu.Parse(pdu, reply, 0, length);
+            return Parse(pdu, reply, 0, length);
         }
 
         private byte[] ReadExactly(int count)
@@ -154,7 +89,7 @@ namespace IXTANIX.Communication.ModbusTCP
             return buffer;
         }
 
-        private void CloseLink()
+        protected override void CloseLink()
         {
             if (stream != null)
                 stream.Close();
