@@ -9,40 +9,6 @@ namespace IXTANIX.SCF830D.UI
     /// <summary>Lo que comparten Panel_PruebaBomba y Panel_Test: las presiones en su unidad y las partes de sus informes PDF y Excel</summary>
     internal static class InformePruebas
     {
-        // Unidades de presión (magnitudpresion), en el orden del selector de la configuración
-        internal const int BAR = 0;
-        internal const int PSI = 1;
-        internal const int KGFcm2 = 2;
-        internal const int KGF = 3;
-        internal const int KPA = 4;
-
-        /// <summary>Presión del controlador en su unidad: Bar y kgf/cm2 vienen en décimas</summary>
-        internal static double presion(ushort valor, int magnitudpresion)
-        {
-            if (magnitudpresion == BAR || magnitudpresion == KGF)
-                return valor / 10.0;
-            return valor;
-        }
-
-        /// <summary>Formato de las columnas de presión: una cifra decimal para Bar y kgf/cm2</summary>
-        internal static string formatoPresion(int magnitudpresion)
-        {
-            return (magnitudpresion == BAR || magnitudpresion == KGF) ? "0.0" : "0";
-        }
-
-        internal static string unidades(int magnitudpresion)
-        {
-            switch (magnitudpresion)
-            {
-                case BAR: return "Bar";
-                case PSI: return "PSI";
-                case KGFcm2: return "mH2O";
-                case KGF: return "kgf/cm2";
-                case KPA:
-                default: return "kPa";
-            }
-        }
-
         /// <summary>
         /// Cabecera del PDF, como la de los informes de eventos: título, logo (si hay), fecha, hora e
         /// identificador, y empresa, usuario y observaciones. etiquetas: fecha, hora, identificador,

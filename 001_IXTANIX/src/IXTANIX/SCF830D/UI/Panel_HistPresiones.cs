@@ -8,13 +8,6 @@ namespace IXTANIX.SCF830D.UI
     /// <summary>Panel histórico de presiones: una línea por registro leído del controlador (Form_Main lo exporta a PDF)</summary>
     public partial class Panel_HistPresiones : UserControl
     {
-        // Unidades de presión (magnitudpresion), en el orden del selector de la configuración
-        private const int BAR = 0;
-        private const int PSI = 1;
-        private const int KGFcm2 = 2;
-        private const int KGF = 3;
-        private const int KPA = 4;
-
         private DeviceIXTANIX.ConnectionStatus conStatus = DeviceIXTANIX.ConnectionStatus.OFFLINE;
         private string fechaDocumento = "Fecha";
         private string horaDocumento = "Hora";
@@ -54,27 +47,6 @@ namespace IXTANIX.SCF830D.UI
         }
         #endregion
 
-        /// <summary>Texto de una presión del controlador: Bar y kgf/cm2 vienen en décimas</summary>
-        private string presion(ushort valor, ushort magnitudpresion)
-        {
-            if (magnitudpresion == BAR || magnitudpresion == KGF)
-                return (valor / 10.0).ToString("0.0");
-            return valor.ToString();
-        }
-
-        private string unidades(ushort magnitudpresion)
-        {
-            switch (magnitudpresion)
-            {
-                case BAR: return "Bar";
-                case PSI: return "PSI";
-                case KGFcm2: return "mH2O";
-                case KGF: return "kgf/cm2";
-                case KPA:
-                default: return "kPa";
-            }
-        }
-
         #region Propiedades públicas
         /// <summary>Estado de conexión</summary>
         [Category("_Device")]
@@ -94,7 +66,7 @@ namespace IXTANIX.SCF830D.UI
         {
             set
             {
-                label_unidades.Text = unidades(value.magnitudpresion);
+                label_unidades.Text = UnidadesPresion.unidades(value.magnitudpresion);
                 if (textBox_HistPresiones.TextLength == 0)
                 {
                     textBox_HistPresiones.Text = String.Format(FORMATO, cabeceras);
@@ -102,9 +74,9 @@ namespace IXTANIX.SCF830D.UI
                 int i = textBox_HistPresiones.Lines.Length;
                 array_historico_presiones[0, i] = String.Format("{0:00}/{1:00}/{2:0000}", value.dia, value.mes, 2000 + value.anho);
                 array_historico_presiones[1, i] = String.Format("{0:00}:{1:00}:{2:00}", value.hora, value.minutos, value.segundos);
-                array_historico_presiones[2, i] = presion(value.presionRedAgua, value.magnitudpresion);
-                array_historico_presiones[3, i] = presion(value.presionArranque, value.magnitudpresion);
-                array_historico_presiones[4, i] = presion(value.finDemanda, value.magnitudpresion);
+                array_historico_presiones[2, i] = UnidadesPresion.texto(value.presionRedAgua, value.magnitudpresion);
+                array_historico_presiones[3, i] = UnidadesPresion.texto(value.presionArranque, value.magnitudpresion);
+                array_historico_presiones[4, i] = UnidadesPresion.texto(value.finDemanda, value.magnitudpresion);
                 array_historico_presiones[5, i] = value.estadoEnMarchaPrincipal ? "1" : "0";
                 array_historico_presiones[6, i] = value.estadoDemanda ? "1" : "0";
                 textBox_HistPresiones.AppendText(Environment.NewLine + String.Format(FORMATO,

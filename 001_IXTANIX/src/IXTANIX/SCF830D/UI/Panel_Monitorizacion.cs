@@ -18,13 +18,6 @@ namespace IXTANIX.SCF830D.UI
     /// </summary>
     public partial class Panel_Monitorizacion : UserControl
     {
-        // Unidades de presión (magnitudpresion), en el orden del selector de la configuración
-        private const int BAR = 0;
-        private const int PSI = 1;
-        private const int KGFcm2 = 2;
-        private const int KGF = 3;
-        private const int KPA = 4;
-
         public event EventHandler alarmaButton_Click;
         public event EventHandler timerMonitorizacion_Click;
 
@@ -209,7 +202,7 @@ namespace IXTANIX.SCF830D.UI
             d = datosGrupo2;
             if (d != null)
             {
-                label_presionRed_valor.Text = presion(d.presionRedBomba, d.magnitudpresion) + " " + unidades(d.magnitudpresion);
+                label_presionRed_valor.Text = UnidadesPresion.texto(d.presionRedBomba, d.magnitudpresion) + " " + UnidadesPresion.unidades(d.magnitudpresion);
                 label_demandaSensorPresion_valor.Text = siNo(d.demandaPrincipalSensorPresion);
                 label_demandaPresostato_valor.Text = siNo(d.demandaPrincipalPresostato);
                 label_demandaValvulaDiluvio_valor.Text = siNo(d.demandaValvulaDiluvio);
@@ -224,27 +217,6 @@ namespace IXTANIX.SCF830D.UI
             if (valor)
                 return (Idioma == 0) ? "Sí" : "Yes";
             return "No";
-        }
-
-        /// <summary>Texto de una presión del controlador: Bar y kgf/cm2 vienen en décimas</summary>
-        private string presion(ushort valor, byte magnitudpresion)
-        {
-            if (magnitudpresion == BAR || magnitudpresion == KGF)
-                return (valor / 10.0).ToString("0.0");
-            return valor.ToString();
-        }
-
-        private string unidades(byte magnitudpresion)
-        {
-            switch (magnitudpresion)
-            {
-                case BAR: return "Bar";
-                case PSI: return "PSI";
-                case KGFcm2: return "mH2O";
-                case KGF: return "kgf/cm2";
-                case KPA:
-                default: return "kPa";
-            }
         }
     }
 }

@@ -19,7 +19,7 @@ namespace IXTANIX.SCF830D.UI
     {
         //idioma actual (castellano por defecto)
         int Idioma = 0;
-        private int magnitudpresion = InformePruebas.BAR;
+        private int magnitudpresion = UnidadesPresion.BAR;
 
         private Access.AccessMode accMode = Access.AccessMode.USUARIO;
         private DeviceIXTANIX.ConnectionStatus conStatus = DeviceIXTANIX.ConnectionStatus.OFFLINE;
@@ -43,7 +43,7 @@ namespace IXTANIX.SCF830D.UI
         public void seleccionIdioma(int value)
         {
             this.Idioma = value;
-            string unidad = InformePruebas.unidades(magnitudpresion);
+            string unidad = UnidadesPresion.unidades(magnitudpresion);
             string[] columnas;
             if (value == 0)
             {
@@ -89,8 +89,8 @@ namespace IXTANIX.SCF830D.UI
             {
                 tablaResultados.Columns[c].HeaderText = columnas[c];
             }
-            tablaResultados.Columns[2].DefaultCellStyle.Format = InformePruebas.formatoPresion(magnitudpresion);
-            tablaResultados.Columns[3].DefaultCellStyle.Format = InformePruebas.formatoPresion(magnitudpresion);
+            tablaResultados.Columns[2].DefaultCellStyle.Format = UnidadesPresion.formatoPresion(magnitudpresion);
+            tablaResultados.Columns[3].DefaultCellStyle.Format = UnidadesPresion.formatoPresion(magnitudpresion);
             chart.GraphPane.CurveList[0].Label.Text = chart.GraphPane.YAxis.Title.Text;
             chart.Invalidate();
         }
@@ -246,8 +246,8 @@ namespace IXTANIX.SCF830D.UI
                 puntos.Clear();
                 for (int k = 0; k < 5; k++)
                 {
-                    double impulsion = InformePruebas.presion(presImpulsion[k], magnitudpresion);
-                    tablaResultados.Rows.Add(k + 1, caudal[k], impulsion, InformePruebas.presion(presSuccion[k], magnitudpresion),
+                    double impulsion = UnidadesPresion.presion(presImpulsion[k], magnitudpresion);
+                    tablaResultados.Rows.Add(k + 1, caudal[k], impulsion, UnidadesPresion.presion(presSuccion[k], magnitudpresion),
                         tempAceite[k], tempRefrigerante[k], presAceite[k], velocidadMotor[k]);
                     puntos.Add(caudal[k], impulsion);
                 }

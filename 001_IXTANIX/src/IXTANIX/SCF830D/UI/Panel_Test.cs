@@ -17,7 +17,7 @@ namespace IXTANIX.SCF830D.UI
     {
         //idioma actual (castellano por defecto)
         int Idioma = 0;
-        private int magnitudpresion = InformePruebas.BAR;
+        private int magnitudpresion = UnidadesPresion.BAR;
         // Test mostrado: el resumen se vuelve a escribir al cambiar de idioma
         private datos.ParamTestData testMostrado;
 
@@ -43,7 +43,7 @@ namespace IXTANIX.SCF830D.UI
         public void seleccionIdioma(int value)
         {
             this.Idioma = value;
-            string unidad = InformePruebas.unidades(magnitudpresion);
+            string unidad = UnidadesPresion.unidades(magnitudpresion);
             string[] columnas;
             string[] columnasResumen;
             if (value == 0)
@@ -90,8 +90,8 @@ namespace IXTANIX.SCF830D.UI
             {
                 tabla_resultadosTestResumen.Columns[c].HeaderText = columnasResumen[c];
             }
-            tabla_resultadosTest.Columns[1].DefaultCellStyle.Format = InformePruebas.formatoPresion(magnitudpresion);
-            tabla_resultadosTest.Columns[2].DefaultCellStyle.Format = InformePruebas.formatoPresion(magnitudpresion);
+            tabla_resultadosTest.Columns[1].DefaultCellStyle.Format = UnidadesPresion.formatoPresion(magnitudpresion);
+            tabla_resultadosTest.Columns[2].DefaultCellStyle.Format = UnidadesPresion.formatoPresion(magnitudpresion);
             if (testMostrado != null)
             {
                 string bateria = testMostrado.arranqueBatA ? "A" : testMostrado.arranqueBatAyB ? (Idioma == 0 ? "A y B" : "A and B") : "-";
@@ -227,7 +227,7 @@ namespace IXTANIX.SCF830D.UI
                 tabla_resultadosTest.Rows.Clear();
                 for (int k = 0; k < 5; k++)
                 {
-                    tabla_resultadosTest.Rows.Add(k + 1, InformePruebas.presion(presion[k], magnitudpresion), InformePruebas.presion(presSuccion[k], magnitudpresion),
+                    tabla_resultadosTest.Rows.Add(k + 1, UnidadesPresion.presion(presion[k], magnitudpresion), UnidadesPresion.presion(presSuccion[k], magnitudpresion),
                         velocidad[k], tempAceite[k], tempRefrigerante[k], presAceite[k]);
                 }
                 testMostrado = value;
