@@ -18,26 +18,17 @@ namespace IXTANIX.SCF830D.UI
     /// </summary>
     public partial class Panel_Monitorizacion : UserControl
     {
-        // Unidades de presión (magnitudpresion), en el orden del selector de la configuración
-        private const int BAR = 0;
-        private const int PSI = 1;
-        private const int KGFcm2 = 2;
-        private const int KGF = 3;
-        private const int KPA = 4;
-
         public event EventHandler alarmaButton_Click;
         public event EventHandler timerMonitorizacion_Click;
 
         private int Idioma = 0;
         private int idEquipoConfi;
-        private int versionDatosConfi;
         private bool alarmas;
         private DeviceIXTANIX.ConnectionStatus conStatus = DeviceIXTANIX.ConnectionStatus.OFFLINE;
 
         /// <summary>Last data read for each half (the same object for a full USB read).</summary>
         private datos.ParamMonitorizacionData datosGrupo1;
         private datos.ParamMonitorizacionData datosGrupo2;
-        private bool alarmaActiva;
 
         public Panel_Monitorizacion()
         {
@@ -59,12 +50,12 @@ namespace IXTANIX.SCF830D.UI
         /// <summary>
         /// Shows only what the model has: the priming-tank demand on model 15 and the
         /// mains-failure demand on model 16 (the configuration panel offers their settings only
-        /// on those models); model 18 names its batteries start and monitor battery.
+        /// on those models); model 18 names its batteries start and monitor battery. Nothing on
+        /// this screen depends on versionDatos.
         /// </summary>
         public void customInitializeComponent(int idEquipo, int versionDatos)
         {
             idEquipoConfi = idEquipo;
-            versionDatosConfi = versionDatos;
             label_demandaDepositoCebado.Visible = label_demandaDepositoCebado_valor.Visible = (idEquipo != 16 && idEquipo != 18);
             label_demandaFalloRed.Visible = label_demandaFalloRed_valor.Visible = (idEquipo != 15 && idEquipo != 18);
             seleccionIdioma(Idioma);
@@ -135,7 +126,7 @@ namespace IXTANIX.SCF830D.UI
         {
             set
             {
-                alarmaActiva = false;
+                bool alarmaActiva = false;
                 foreach (System.Reflection.FieldInfo campo in typeof(datos.ParamAlarmasData).GetFields())
                 {
                     if (campo.FieldType == typeof(bool) && (bool)campo.GetValue(value))
@@ -211,7 +202,7 @@ namespace IXTANIX.SCF830D.UI
             d = datosGrupo2;
             if (d != null)
             {
-                label_presionRed_valor.Text = presion(d.presionRedBomba, d.magnitudpresion) + " " + unidades(d.magnitudpresion);
+                label_presionRed_valor.Text = UnidadesPresion.texto(d.presionRedBomba, d.magnitudpresion) + " " + UnidadesPresion.unidades(d.magnitudpresion);
                 label_demandaSensorPresion_valor.Text = siNo(d.demandaPrincipalSensorPresion);
                 label_demandaPresostato_valor.Text = siNo(d.demandaPrincipalPresostato);
                 label_demandaValvulaDiluvio_valor.Text = siNo(d.demandaValvulaDiluvio);
@@ -226,27 +217,6 @@ namespace IXTANIX.SCF830D.UI
             if (valor)
                 return (Idioma == 0) ? "Sí" : "Yes";
             return "No";
-        }
-
-        /// <summary>Texto de una presión del controlador: Bar y kgf/cm2 vienen en décimas</summary>
-        private string presion(ushort valor, byte magnitudpresion)
-        {
-            if (magnitudpresion == BAR || magnitudpresion == KGF)
-                return (valor / 10.0).ToString("0.0");
-            return valor.ToString();
-        }
-
-        private string unidades(byte magnitudpresion)
-        {
-            switch (magnitudpresion)
-            {
-                case BAR: return "Bar";
-                case PSI: return "PSI";
-                case KGFcm2: return "mH2O";
-                case KGF: return "kgf/cm2";
-                case KPA:
-                default: return "kPa";
-            }
         }
     }
 }
