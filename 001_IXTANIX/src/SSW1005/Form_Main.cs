@@ -2655,6 +2655,36 @@ namespace SSW1005
             }
         }
 
+        private void panel_test_guardarExcel_Click(object sender, EventArgs e)
+        {
+            ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_Main));
+            try
+            {
+                saveFileDialogTest.InitialDirectory = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "test");
+                saveFileDialogTest.Filter = "Excel Files|*.xlsx";
+                if (saveFileDialogTest.ShowDialog() == DialogResult.OK)
+                {
+                    Excel.Application excel = new Excel.Application();
+                    Excel.Workbook libro = excel.Workbooks.Add();
+                    Excel.Worksheet hoja = (Excel.Worksheet)libro.ActiveSheet;
+
+                    //Fecha y hora del test, su resumen y sus muestras
+                    hoja.Cells[1, 1] = panel_test.comboBox_FechaHora.Text;
+                    int fila = InformePruebas.tablaExcel(hoja, 3, panel_test.tabla_resultadosTestResumen);
+                    InformePruebas.tablaExcel(hoja, fila + 1, panel_test.tabla_resultadosTest);
+
+                    libro.SaveAs(saveFileDialogTest.FileName);
+                    libro.Close();
+                    excel.Quit();
+                }
+            }
+            catch
+            {
+                MessageBox.Show(resources.GetString("str_ErrorEscrituraFichero"), "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+            saveFileDialogTest.Reset();
+        }
+
         private void panel_test_OpenLogo_Click(object sender, EventArgs e)
         {
             openFileDialogLogoTest.InitialDirectory = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "imagenesLogo");
