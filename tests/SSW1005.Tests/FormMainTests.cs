@@ -240,8 +240,11 @@ namespace SSW1005.Tests
             Assert.True(ToolStrip.Eventos_Visible && ToolStrip.PruebaBomba_Visible && ToolStrip.ProgramacionSemanal_Visible && ToolStrip.test_Visible);
             // Identification reads the configuration for the screens.
             Assert.Equal(1500, Panel<Panel_Configuracion>("panel_configuracion").Datos.velocidadNominal);
-            // The monitoring screen shows what the controller reports (battery A 26.2 V).
+            // The monitoring screen shows what the controller reports (battery A 26.2 V), and its
+            // alarm button lists the active alarms in the resources' words.
             Assert.True(Pump(() => Texts(Panel<Control>("panel_monitorizacion")).Contains("26.2")));
+            Click(Panel<Panel_Monitorizacion>("panel_monitorizacion"), "btnAlarma");
+            Assert.True(Pump(() => Panel<panel_Alarmas>("panel_alarmas").tB_Alarmas.Text.Contains("AL-01 Mains failure")));
             Assert.Empty(modals.Messages);
         }
 
