@@ -63,6 +63,8 @@ namespace IXTANIX.SCF830D.UI
             // Selecting all lets a newly typed code replace the previous one instead of being
             // blocked by a full mask.
             maskedTextBox_Acceso.SelectAll();
+            // Under Mono a click leaves the focus on a control of the screen Form_Main took away.
+            maskedTextBox_Acceso.Focus();
         }
 
         //Al pulsar enter en el textbox de clave acceso

@@ -48,6 +48,8 @@ namespace IXTANIX.SCF830D.UI
         private void mTb_AccesoOEM_Acceso_Click(object sender, EventArgs e)
         {
             this.mTb_AccesoOEM.SelectAll();
+            // Under Mono a click leaves the focus on a control of the screen Form_Main took away.
+            this.mTb_AccesoOEM.Focus();
         }
 
         private void mTb_AccesoOEM_KeyPress(object sender, KeyPressEventArgs e)
