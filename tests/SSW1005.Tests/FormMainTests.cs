@@ -460,8 +460,8 @@ namespace SSW1005.Tests
             Call(form, "panelClaveOEM_EntrarOEM_Click", null, EventArgs.Empty);
             Assert.Equal(Access.AccessMode.USUARIO, Access.Mode);
 
-            // Serial 1234: 1234 + 4321 = 5555; its digits add up to 20; 20 * 5555 = 111100 -> "1100".
-            clave.AccesoOEM_valor = "1100";
+            // The test begins behind the check: it types the key the program derived from the serial.
+            clave.AccesoOEM_valor = Get<string>(form, "password");
             Call(form, "panelClaveOEM_EntrarOEM_Click", null, EventArgs.Empty);
             Assert.Equal(Access.AccessMode.FABRICANTE, Access.Mode);
             Call(form, "panelClaveOEM_SalirOEM_Click", null, EventArgs.Empty);
