@@ -60,7 +60,8 @@ namespace SSW1005.Tests
                 // 2: RS-485 on a port the user types.
                 Control<RadioButton>(panel, "radioButton_RS485").Checked = true;
                 Control<ComboBox>(panel, "comboBox_puerto").Text = "/tmp/ttyV0";
-                Control<NumericUpDown>(panel, "numericUpDown_idEsclavo").Value = 7;
+                // Typed, as the user does, and taken with no Enter.
+                Control<NumericUpDown>(panel, "numericUpDown_idEsclavo").Text = "7";
                 Control<ComboBox>(panel, "comboBox_configuracionRS485").SelectedIndex = 3;
                 conectar.PerformClick();
                 Assert.True(panel.getComunicationTypeChange());
@@ -72,7 +73,7 @@ namespace SSW1005.Tests
                 // 3: Ethernet, the four parts of the address.
                 Control<RadioButton>(panel, "radioButton_Ethernet").Checked = true;
                 Control<NumericUpDown>(panel, "numericUpDown_IP1").Value = 127;
-                Control<NumericUpDown>(panel, "numericUpDown_IP4").Value = 1;
+                Control<NumericUpDown>(panel, "numericUpDown_IP4").Text = "1";
                 conectar.PerformClick();
                 Assert.True(panel.getComunicationTypeChange());
                 Assert.Equal(3, panel.getModConexion());

@@ -105,6 +105,14 @@ namespace IXTANIX.SCF830D.UI
 
         private void button_conectar_Click(object sender, EventArgs e)
         {
+            // Mono's NumericUpDown may leave a number typed with no Enter out of Value; setting its text
+            // anew takes it, as Enter does.
+            foreach (NumericUpDown numero in new NumericUpDown[] { numericUpDown_idEsclavo, numericUpDown_IP1, numericUpDown_IP2, numericUpDown_IP3, numericUpDown_IP4 })
+            {
+                string texto = numero.Text;
+                numero.Text = "";
+                numero.Text = texto;
+            }
             if (radioButton_sinConexion.Checked)
             {
                 modoConexion = 0;
