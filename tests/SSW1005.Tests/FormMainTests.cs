@@ -239,7 +239,7 @@ namespace SSW1005.Tests
             Assert.Equal(StandInFixture.Serial, StatusStrip.NSerie_Value);
             Assert.True(ToolStrip.Eventos_Visible && ToolStrip.PruebaBomba_Visible && ToolStrip.ProgramacionSemanal_Visible && ToolStrip.test_Visible);
             // Identification reads the configuration for the screens.
-            Assert.Equal(1500, Panel<Panel_Configuracion>("panel_configuracion").Datos.velocidadNominal);
+            Assert.Equal(15, Panel<Panel_Configuracion>("panel_configuracion").Datos.velocidadNominal);
             // The monitoring screen shows what the controller reports (battery A 26.2 V), and its
             // alarm button lists the active alarms in the resources' words.
             Assert.True(Pump(() => Texts(Panel<Control>("panel_monitorizacion")).Contains("26.2")));

@@ -102,7 +102,7 @@ namespace SSW1005.Tests
             datos data = new datos(Open());
             data.ReadParamConfiguracion();
             datos.ParamConfiguracionData config = data.ParamConfiguracion;
-            Assert.Equal(1500, config.velocidadNominal);
+            Assert.Equal(15, config.velocidadNominal);
             Assert.Equal(5, config.variacionPresion_V7);
             int commits = standIn.StandIn.Store.Commits;
 

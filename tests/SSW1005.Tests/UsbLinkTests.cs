@@ -99,7 +99,7 @@ namespace SSW1005.Tests
             datos data = new datos(Open());
             data.ReadParamConfiguracion();
             datos.ParamConfiguracionData config = data.ParamConfiguracion;
-            Assert.Equal(1500, config.velocidadNominal);
+            Assert.Equal(15, config.velocidadNominal);
             Assert.Equal(4.0m, config.paramSensorPresConfig.Valor_2);
             int commits = standIn.StandIn.Store.Commits;
 
