@@ -2857,8 +2857,7 @@ namespace IXTANIX.SCF830D.UI
             // 
             // Panel_Configuracion
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.Controls.Add(this.tableLayoutPanel_Main);
             this.Name = "Panel_Configuracion";
             this.Size = new System.Drawing.Size(906, 450);
