@@ -53,6 +53,9 @@ namespace SSW1005.Tests
             this.standIn = standIn;
             Directory.CreateDirectory(folder);
             Environment.SetEnvironmentVariable("IXTANIX_USB_SOCKET", standIn.UsbSocket);
+            // Mono's file dialog opens in the desktop folder when the program's folder beside its
+            // executable is missing, and refuses a typed file while that folder is missing too.
+            Environment.SetEnvironmentVariable("XDG_DESKTOP_DIR", AppDomain.CurrentDomain.BaseDirectory);
         }
 
         public void Dispose()
