@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using IXTANIX.SCF830D;
@@ -11,7 +12,7 @@ namespace SSW1005.Tests
     {
         static void Click(Control owner, string button)
         {
-            Control c = (Control)owner.GetType().GetField(button, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(owner);
+            Control c = owner.Controls.Find(button, true).Single();
             typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
         }
 

@@ -6,19 +6,15 @@ using IXTANIX.Communication;
 namespace IXTANIX.SCF830D.UI
 {
     /// <summary>Panel de eventos: una línea por evento leído del controlador (Form_Main lo exporta a PDF)</summary>
-    public partial class Panel_Eventos : UserControl
+    public partial class Panel_Eventos : Panel_Informe
     {
-        private DeviceIXTANIX.ConnectionStatus conStatus = DeviceIXTANIX.ConnectionStatus.OFFLINE;
         private byte codigoEvento;
-        private string fechaDocumento = "Fecha";
-        private string horaDocumento = "Hora";
         // Línea 0 del cuadro de eventos (el PDF la salta)
         private const string CABECERA = "  Nº   Fecha      Hora   Código";
 
         public event EventHandler SaveFilePDF_Click;
         public event EventHandler SaveFileExcel_Click;
         public event EventHandler refrescarEventos_Click;
-        public event EventHandler OpenFileLogo_Click;
 
         public Panel_Eventos()
         {
@@ -44,24 +40,9 @@ namespace IXTANIX.SCF830D.UI
         {
             if (refrescarEventos_Click != null) refrescarEventos_Click(this, e);
         }
-        private void btn_abrirLogo_Click(object sender, EventArgs e)
-        {
-            if (OpenFileLogo_Click != null) OpenFileLogo_Click(this, e);
-        }
         #endregion
 
         #region Propiedades públicas
-        /// <summary>Estado de conexión</summary>
-        [Category("_Device")]
-        [Browsable(true)]
-        [Description("Valor de estado de Conexión")]
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
-        public DeviceIXTANIX.ConnectionStatus ConnectionStatusValue
-        {
-            get { return conStatus; }
-            set { conStatus = value; }
-        }
-
         /// <summary>Código del último evento leído (255: fin del registro)</summary>
         public byte codigo
         {
@@ -96,48 +77,6 @@ namespace IXTANIX.SCF830D.UI
         {
             get { return label_EventosOcurridos.Text; }
             set { label_EventosOcurridos.Text = value; }
-        }
-        [Category("_Etiquetas")]
-        [Localizable(true)]
-        public string fechaDocumento_text
-        {
-            get { return fechaDocumento; }
-            set { fechaDocumento = value; }
-        }
-        [Category("_Etiquetas")]
-        [Localizable(true)]
-        public string horaDocumento_text
-        {
-            get { return horaDocumento; }
-            set { horaDocumento = value; }
-        }
-        [Category("_Etiquetas")]
-        [Localizable(true)]
-        public string identificador_text
-        {
-            get { return label_identificador.Text; }
-            set { label_identificador.Text = value; }
-        }
-        [Category("_Etiquetas")]
-        [Localizable(true)]
-        public string nombreEmpresa_text
-        {
-            get { return label_nombreEmpresa.Text; }
-            set { label_nombreEmpresa.Text = value; }
-        }
-        [Category("_Etiquetas")]
-        [Localizable(true)]
-        public string nombreUsuario_text
-        {
-            get { return label_nombreUsuario.Text; }
-            set { label_nombreUsuario.Text = value; }
-        }
-        [Category("_Etiquetas")]
-        [Localizable(true)]
-        public string observaciones_text
-        {
-            get { return label_observaciones.Text; }
-            set { label_observaciones.Text = value; }
         }
         #endregion
     }

@@ -6,11 +6,8 @@ using IXTANIX.Communication;
 namespace IXTANIX.SCF830D.UI
 {
     /// <summary>Panel histórico de presiones: una línea por registro leído del controlador (Form_Main lo exporta a PDF)</summary>
-    public partial class Panel_HistPresiones : UserControl
+    public partial class Panel_HistPresiones : Panel_Informe
     {
-        private DeviceIXTANIX.ConnectionStatus conStatus = DeviceIXTANIX.ConnectionStatus.OFFLINE;
-        private string fechaDocumento = "Fecha";
-        private string horaDocumento = "Hora";
         private string[] cabeceras = { "Fecha", "Hora", "P. sensor", "P. arranque", "P. fin dem.", "Marcha", "Demanda" };
         private const string FORMATO = "{0,-10} {1,-8} {2,11} {3,11} {4,11} {5,7} {6,7}";
 
@@ -20,7 +17,6 @@ namespace IXTANIX.SCF830D.UI
         public event EventHandler SaveFilePDF_Click;
         public event EventHandler SaveFileExcel_Click;
         public event EventHandler refrescarHistPresiones_Click;
-        public event EventHandler OpenFileLogo_Click;
 
         public Panel_HistPresiones()
         {
@@ -41,24 +37,9 @@ namespace IXTANIX.SCF830D.UI
         {
             if (refrescarHistPresiones_Click != null) refrescarHistPresiones_Click(this, e);
         }
-        private void btn_abrirLogo_Click(object sender, EventArgs e)
-        {
-            if (OpenFileLogo_Click != null) OpenFileLogo_Click(this, e);
-        }
         #endregion
 
         #region Propiedades públicas
-        /// <summary>Estado de conexión</summary>
-        [Category("_Device")]
-        [Browsable(true)]
-        [Description("Valor de estado de Conexión")]
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
-        public DeviceIXTANIX.ConnectionStatus ConnectionStatusValue
-        {
-            get { return conStatus; }
-            set { conStatus = value; }
-        }
-
         /// <summary>Añade el registro leído como una línea y una columna de array_historico_presiones. Con el cuadro vacío (refrescar) empieza por la cabecera.</summary>
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -93,48 +74,6 @@ namespace IXTANIX.SCF830D.UI
         {
             get { return label_HistoricoPresiones.Text; }
             set { label_HistoricoPresiones.Text = value; }
-        }
-        [Category("_Etiquetas")]
-        [Localizable(true)]
-        public string fechaDocumento_text
-        {
-            get { return fechaDocumento; }
-            set { fechaDocumento = value; }
-        }
-        [Category("_Etiquetas")]
-        [Localizable(true)]
-        public string horaDocumento_text
-        {
-            get { return horaDocumento; }
-            set { horaDocumento = value; }
-        }
-        [Category("_Etiquetas")]
-        [Localizable(true)]
-        public string identificador_text
-        {
-            get { return label_identificador.Text; }
-            set { label_identificador.Text = value; }
-        }
-        [Category("_Etiquetas")]
-        [Localizable(true)]
-        public string nombreEmpresa_text
-        {
-            get { return label_nombreEmpresa.Text; }
-            set { label_nombreEmpresa.Text = value; }
-        }
-        [Category("_Etiquetas")]
-        [Localizable(true)]
-        public string nombreUsuario_text
-        {
-            get { return label_nombreUsuario.Text; }
-            set { label_nombreUsuario.Text = value; }
-        }
-        [Category("_Etiquetas")]
-        [Localizable(true)]
-        public string observaciones_text
-        {
-            get { return label_observaciones.Text; }
-            set { label_observaciones.Text = value; }
         }
         #endregion
 

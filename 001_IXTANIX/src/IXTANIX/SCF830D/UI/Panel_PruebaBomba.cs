@@ -15,20 +15,16 @@ namespace IXTANIX.SCF830D.UI
     /// las cinco muestras de la elegida en la tabla y su curva (caudal frente a presión de impulsión)
     /// en la gráfica. La prueba mostrada se exporta a PDF (con el logo elegido) y a Excel desde aquí.
     /// </summary>
-    public partial class Panel_PruebaBomba : UserControl
+    public partial class Panel_PruebaBomba : Panel_Informe
     {
         //idioma actual (castellano por defecto)
         int Idioma = 0;
         private int magnitudpresion = UnidadesPresion.BAR;
 
         private Access.AccessMode accMode = Access.AccessMode.USUARIO;
-        private DeviceIXTANIX.ConnectionStatus conStatus = DeviceIXTANIX.ConnectionStatus.OFFLINE;
 
-        private string fechaDocumento = "Fecha";
-        private string horaDocumento = "Hora";
         private string str_ErrorEscrituraFichero = "Error al escribir el fichero";
 
-        public event EventHandler OpenFileLogo_Click;
         public event EventHandler datosGraficaChanged;
         public event EventHandler refrescarDatosGrafica;
 
@@ -43,6 +39,7 @@ namespace IXTANIX.SCF830D.UI
         public void seleccionIdioma(int value)
         {
             this.Idioma = value;
+            idiomaInformacion(value);
             string unidad = UnidadesPresion.unidades(magnitudpresion);
             string[] columnas;
             if (value == 0)
@@ -52,12 +49,6 @@ namespace IXTANIX.SCF830D.UI
                 btn_refrescarDatosGrafica.Text = "Refrescar";
                 btn_guardarPDF.Text = "Guardar PDF";
                 btn_guardarExcel.Text = "Guardar Excel";
-                label_identificador.Text = "Identificador";
-                label_nombreEmpresa.Text = "Empresa";
-                label_nombreUsuario.Text = "Usuario";
-                label_observaciones.Text = "Observaciones";
-                fechaDocumento = "Fecha";
-                horaDocumento = "Hora";
                 str_ErrorEscrituraFichero = "Error al escribir el fichero";
                 columnas = new string[] { "Muestra", "Caudal", "P. impulsión (" + unidad + ")", "P. succión (" + unidad + ")",
                     "T. aceite (ºC)", "T. refrigerante (ºC)", "P. aceite", "Velocidad (rpm)" };
@@ -72,12 +63,6 @@ namespace IXTANIX.SCF830D.UI
                 btn_refrescarDatosGrafica.Text = "Refresh";
                 btn_guardarPDF.Text = "Save PDF";
                 btn_guardarExcel.Text = "Save Excel";
-                label_identificador.Text = "Identifier";
-                label_nombreEmpresa.Text = "Company";
-                label_nombreUsuario.Text = "User";
-                label_observaciones.Text = "Remarks";
-                fechaDocumento = "Date";
-                horaDocumento = "Time";
                 str_ErrorEscrituraFichero = "Error writing the file";
                 columnas = new string[] { "Sample", "Flow", "Discharge p. (" + unidad + ")", "Suction p. (" + unidad + ")",
                     "Oil temp. (ºC)", "Coolant temp. (ºC)", "Oil p.", "Speed (rpm)" };
@@ -103,10 +88,6 @@ namespace IXTANIX.SCF830D.UI
         private void btn_refrescarDatosGrafica_Click(object sender, EventArgs e)
         {
             if (refrescarDatosGrafica != null) refrescarDatosGrafica(this, e);
-        }
-        private void btn_abrirLogo_Click(object sender, EventArgs e)
-        {
-            if (OpenFileLogo_Click != null) OpenFileLogo_Click(this, e);
         }
         private void btn_guardarPDF_Click(object sender, EventArgs e)
         {
@@ -196,17 +177,6 @@ namespace IXTANIX.SCF830D.UI
         {
             get { return accMode; }
             set { accMode = value; }
-        }
-
-        /// <summary>Estado de conexión</summary>
-        [Category("_Device")]
-        [Browsable(true)]
-        [Description("Valor de estado de Conexión")]
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
-        public DeviceIXTANIX.ConnectionStatus ConnectionStatusValue
-        {
-            get { return conStatus; }
-            set { conStatus = value; }
         }
 
         /// <summary>Logo elegido para el PDF (null: sin logo)</summary>

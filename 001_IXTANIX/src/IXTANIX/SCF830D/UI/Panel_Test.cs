@@ -13,7 +13,7 @@ namespace IXTANIX.SCF830D.UI
     /// muestras del elegido y su resumen (duración, resultado, batería que arrancó, arrancado,
     /// demanda detectada). El PDF (con el logo elegido) lo hace el panel; el Excel, Form_Main.
     /// </summary>
-    public partial class Panel_Test : UserControl
+    public partial class Panel_Test : Panel_Informe
     {
         //idioma actual (castellano por defecto)
         int Idioma = 0;
@@ -22,16 +22,12 @@ namespace IXTANIX.SCF830D.UI
         private datos.ParamTestData testMostrado;
 
         private Access.AccessMode accMode = Access.AccessMode.USUARIO;
-        private DeviceIXTANIX.ConnectionStatus conStatus = DeviceIXTANIX.ConnectionStatus.OFFLINE;
 
-        private string fechaDocumento = "Fecha";
-        private string horaDocumento = "Hora";
         private string str_ErrorEscrituraFichero = "Error al escribir el fichero";
 
         public event EventHandler SaveFileExcel_Click;
         public event EventHandler datosTestChanged;
         public event EventHandler refrescarDatosTest;
-        public event EventHandler OpenFileLogo_Click;
 
         public Panel_Test()
         {
@@ -43,6 +39,7 @@ namespace IXTANIX.SCF830D.UI
         public void seleccionIdioma(int value)
         {
             this.Idioma = value;
+            idiomaInformacion(value);
             string unidad = UnidadesPresion.unidades(magnitudpresion);
             string[] columnas;
             string[] columnasResumen;
@@ -53,12 +50,6 @@ namespace IXTANIX.SCF830D.UI
                 btn_refrescarDatosTest.Text = "Refrescar";
                 btn_guardarPDF.Text = "Guardar PDF";
                 btn_guardarExcel.Text = "Guardar Excel";
-                label_identificador.Text = "Identificador";
-                label_nombreEmpresa.Text = "Empresa";
-                label_nombreUsuario.Text = "Usuario";
-                label_observaciones.Text = "Observaciones";
-                fechaDocumento = "Fecha";
-                horaDocumento = "Hora";
                 str_ErrorEscrituraFichero = "Error al escribir el fichero";
                 columnas = new string[] { "Muestra", "Presión (" + unidad + ")", "P. succión (" + unidad + ")", "Velocidad (rpm)",
                     "T. aceite (ºC)", "T. refrigerante (ºC)", "P. aceite" };
@@ -71,12 +62,6 @@ namespace IXTANIX.SCF830D.UI
                 btn_refrescarDatosTest.Text = "Refresh";
                 btn_guardarPDF.Text = "Save PDF";
                 btn_guardarExcel.Text = "Save Excel";
-                label_identificador.Text = "Identifier";
-                label_nombreEmpresa.Text = "Company";
-                label_nombreUsuario.Text = "User";
-                label_observaciones.Text = "Remarks";
-                fechaDocumento = "Date";
-                horaDocumento = "Time";
                 str_ErrorEscrituraFichero = "Error writing the file";
                 columnas = new string[] { "Sample", "Pressure (" + unidad + ")", "Suction p. (" + unidad + ")", "Speed (rpm)",
                     "Oil temp. (ºC)", "Coolant temp. (ºC)", "Oil p." };
@@ -117,10 +102,6 @@ namespace IXTANIX.SCF830D.UI
         private void btn_refrescarDatosTest_Click(object sender, EventArgs e)
         {
             if (refrescarDatosTest != null) refrescarDatosTest(this, e);
-        }
-        private void btn_abrirLogo_Click(object sender, EventArgs e)
-        {
-            if (OpenFileLogo_Click != null) OpenFileLogo_Click(this, e);
         }
         private void btn_guardarExcel_Click(object sender, EventArgs e)
         {
@@ -173,17 +154,6 @@ namespace IXTANIX.SCF830D.UI
         {
             get { return accMode; }
             set { accMode = value; }
-        }
-
-        /// <summary>Estado de conexión</summary>
-        [Category("_Device")]
-        [Browsable(true)]
-        [Description("Valor de estado de Conexión")]
-        [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
-        public DeviceIXTANIX.ConnectionStatus ConnectionStatusValue
-        {
-            get { return conStatus; }
-            set { conStatus = value; }
         }
 
         /// <summary>Logo elegido para el PDF (null: sin logo)</summary>
