@@ -18,6 +18,11 @@ using Cell = DocumentFormat.OpenXml.Spreadsheet.Cell;
 using UglyToad.PdfPig;
 using Xunit;
 
+// Mono's Windows Forms and libgdiplus are not safe for controls made on several threads at once
+// (libgdiplus crashed measuring a font while two test classes built panels), so the test classes
+// run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace SSW1005.Tests
 {
     /// <summary>
