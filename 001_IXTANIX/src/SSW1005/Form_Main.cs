@@ -1624,19 +1624,7 @@ namespace SSW1005
                     Excel.Workbook libro = excel.Workbooks.Add();
                     Excel.Worksheet hoja = (Excel.Worksheet)libro.ActiveSheet;
 
-                    hoja.Cells[1, 1] = panel_eventos.eventosOcurridos_text;
-                    hoja.Cells[3, 1] = panel_eventos.fechaDocumento_text;
-                    hoja.Cells[3, 2] = panel_eventos.horaDocumento_text;
-                    hoja.Cells[3, 3] = panel_eventos.identificador_text;
-                    hoja.Cells[4, 1] = fechaDocumento;
-                    hoja.Cells[4, 2] = horaDocumento;
-                    hoja.Cells[4, 3] = panel_eventos.tB_identificador.Text;
-                    hoja.Cells[6, 1] = panel_eventos.nombreEmpresa_text;
-                    hoja.Cells[6, 2] = panel_eventos.tB_nombreEmpresa.Text;
-                    hoja.Cells[7, 1] = panel_eventos.nombreUsuario_text;
-                    hoja.Cells[7, 2] = panel_eventos.tB_nombreUsuario.Text;
-                    hoja.Cells[8, 1] = panel_eventos.observaciones_text;
-                    hoja.Cells[8, 2] = panel_eventos.tB_observaciones.Text;
+                    panel_eventos.cabeceraExcel(hoja, panel_eventos.eventosOcurridos_text, fechaDocumento, horaDocumento);
 
                     //Una fila por evento; la primera línea del texto es la cabecera
                     hoja.Cells[10, 1] = panel_eventos.eventosOcurridos_text;
@@ -2320,19 +2308,7 @@ namespace SSW1005
                     Excel.Workbook libro = excel.Workbooks.Add();
                     Excel.Worksheet hoja = (Excel.Worksheet)libro.ActiveSheet;
 
-                    hoja.Cells[1, 1] = panel_histPresiones.label_histPresiones_text;
-                    hoja.Cells[3, 1] = panel_histPresiones.fechaDocumento_text;
-                    hoja.Cells[3, 2] = panel_histPresiones.horaDocumento_text;
-                    hoja.Cells[3, 3] = panel_histPresiones.identificador_text;
-                    hoja.Cells[4, 1] = fechaDocumento;
-                    hoja.Cells[4, 2] = horaDocumento;
-                    hoja.Cells[4, 3] = panel_histPresiones.tB_identificador.Text;
-                    hoja.Cells[6, 1] = panel_histPresiones.nombreEmpresa_text;
-                    hoja.Cells[6, 2] = panel_histPresiones.tB_nombreEmpresa.Text;
-                    hoja.Cells[7, 1] = panel_histPresiones.nombreUsuario_text;
-                    hoja.Cells[7, 2] = panel_histPresiones.tB_nombreUsuario.Text;
-                    hoja.Cells[8, 1] = panel_histPresiones.observaciones_text;
-                    hoja.Cells[8, 2] = panel_histPresiones.tB_observaciones.Text;
+                    panel_histPresiones.cabeceraExcel(hoja, panel_histPresiones.label_histPresiones_text, fechaDocumento, horaDocumento);
 
                     //Cabeceras y unidades de las columnas, como en el PDF
                     hoja.Cells[10, 1] = panel_histPresiones.label_historicoHora_text;

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using IXTANIX.Communication;
+using Excel = Microsoft.Office.Interop.Excel;
 
 namespace IXTANIX.SCF830D.UI
 {
@@ -139,6 +140,24 @@ namespace IXTANIX.SCF830D.UI
                 fechaDocumento = "Date";
                 horaDocumento = "Time";
             }
+        }
+
+        /// <summary>Filas 1 a 8 de la hoja Excel del registro: el título, la fecha y hora dadas y la banda de identificación</summary>
+        public void cabeceraExcel(Excel.Worksheet hoja, string titulo, string fecha, string hora)
+        {
+            hoja.Cells[1, 1] = titulo;
+            hoja.Cells[3, 1] = fechaDocumento;
+            hoja.Cells[3, 2] = horaDocumento;
+            hoja.Cells[3, 3] = label_identificador.Text;
+            hoja.Cells[4, 1] = fecha;
+            hoja.Cells[4, 2] = hora;
+            hoja.Cells[4, 3] = tB_identificador.Text;
+            hoja.Cells[6, 1] = label_nombreEmpresa.Text;
+            hoja.Cells[6, 2] = tB_nombreEmpresa.Text;
+            hoja.Cells[7, 1] = label_nombreUsuario.Text;
+            hoja.Cells[7, 2] = tB_nombreUsuario.Text;
+            hoja.Cells[8, 1] = label_observaciones.Text;
+            hoja.Cells[8, 2] = tB_observaciones.Text;
         }
 
         private void btn_abrirLogo_Click(object sender, EventArgs e)
