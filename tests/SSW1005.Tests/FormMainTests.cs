@@ -579,6 +579,20 @@ namespace SSW1005.Tests
             Assert.Equal(0, Get<int>(form, "layout_suspended"));
             Assert.Equal("Connection mode:", StatusStrip.ConnectionTitle_Text);
             Assert.Equal("Connection Mode", ToolStrip.ModoConexion_Tooltip);
+            Assert.Equal("Weekly programme", ToolStrip.ProgramacionSemanal_Tooltip);
+
+            // The screens take their texts from Form_Main's resources on each visit, and follow a switch.
+            ConnectUsb();
+            Panel_Configuracion configuracion = Panel<Panel_Configuracion>("panel_configuracion");
+            Panel_testSemanalSCF830D_NFPA semanal = Panel<Panel_testSemanalSCF830D_NFPA>("panel_programacionSemanal");
+            Toolbar("ConfParametros");
+            Assert.Equal("Sensors", configuracion.tab_Sensores_text);
+            Toolbar("ProgSemanal");
+            Assert.Equal("Enable AUTO test", semanal.cB_Habilitar_text);
+            ToolStrip.Idioma_SelectedIndex = 0;
+            Assert.Equal("Habilitar Test AUTO", semanal.cB_Habilitar_text);
+            Toolbar("ConfParametros");
+            Assert.Equal("Sensores", configuracion.tab_Sensores_text);
         }
 
         /// <summary>

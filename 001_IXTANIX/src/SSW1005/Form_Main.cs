@@ -2846,7 +2846,7 @@ namespace SSW1005
             {
                 this.mainToolStrip.ModoConexion_Tooltip = "Connection Mode";
                 this.mainToolStrip.Monitorizacion_Tooltip = "Monitoring";
-                this.mainToolStrip.ProgramacionSemanal_Tooltip = "Programación semanal";
+                this.mainToolStrip.ProgramacionSemanal_Tooltip = "Weekly programme";
                 this.mainToolStrip.Eventos_Tooltip = "Events";
                 this.mainToolStrip.ConfiguracionParametros_Tooltip = "Configuration";
                 this.mainToolStrip.ConfiguracionOEM_Tooltip = "OEM Configuration";
