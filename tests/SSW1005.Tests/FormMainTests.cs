@@ -487,7 +487,10 @@ namespace SSW1005.Tests
             Toolbar("Eventos");
             Panel_Eventos panel = Panel<Panel_Eventos>("panel_eventos");
             Assert.True(Pump(() => panel.textBox_Eventos.Lines.Length > 4));
-            Call(form, "desactivarTimerEventos");
+            // Refresh reads the log again: the heading and the 4 events of the data file, no more.
+            Click(panel, "btn_refrescarEventos");
+            Assert.True(Pump(() => !Get<System.Windows.Forms.Timer>(form, "MyTimerEventos").Enabled));
+            Assert.Equal(5, panel.textBox_Eventos.Lines.Length);
             panel.tB_nombreEmpresa.Text = "Bombas Norte";
             string[] lines = panel.textBox_Eventos.Lines;
 
@@ -525,6 +528,10 @@ namespace SSW1005.Tests
             Call(form, "panelHistPresiones_guardarPDF_Click", null, EventArgs.Empty);
             string[] first = Enumerable.Range(0, 7).Select(column => panel.array_historico_presiones[column, 1]).ToArray();
             Assert.Contains(string.Join(" ", first), PdfText(pdf));
+            // The first two columns: the time under its heading, then the date under its own.
+            Assert.Contains(string.Join(" ", panel.label_historicoHora_text, panel.label_historicoFecha_text, panel.label_presionSensor_text), PdfText(pdf));
+            Assert.Matches(@"^\d\d:\d\d:\d\d$", first[0]);
+            Assert.Matches(@"^\d\d/\d\d/\d{4}$", first[1]);
 
             string xlsx = NewFile("hist.xlsx");
             modals.Answer(Get<FileDialog>(form, "saveFileDialogHistPresiones830D_NFPA"), xlsx);

@@ -202,12 +202,14 @@ namespace SSW1005.Tests
 
                 datos.ParamProgramacionSemanalData given = new datos.ParamProgramacionSemanalData
                 {
-                    habilitarTest = true, diaTestAuto = 4, horaTestAuto = 7, minTestAuto = 45, tiempoTestAuto = 12, tiempoTestMan = 25
+                    habilitarTest = true, diaTestAuto = 3, horaTestAuto = 7, minTestAuto = 45, tiempoTestAuto = 12, tiempoTestMan = 25
                 };
                 panel.DatosProgramacion = given;
+                // The controller counts Monday as 1, as the configuration screen's C-83 does.
+                Assert.Equal(2, ((ComboBox)panel.Controls.Find("cB_diaTest", true)[0]).SelectedIndex); // Miércoles
                 datos.ParamProgramacionSemanalData shown = panel.DatosProgramacion;
                 Assert.True(shown.habilitarTest);
-                Assert.Equal(4, shown.diaTestAuto);
+                Assert.Equal(3, shown.diaTestAuto);
                 Assert.Equal(7, shown.horaTestAuto);
                 Assert.Equal(45, shown.minTestAuto);
                 Assert.Equal(12, shown.tiempoTestAuto);

@@ -64,7 +64,7 @@ namespace SSW1005.Tests
             };
             Assert.Equal("Bar", panel.label_unidades.Text);
             Assert.Equal(2, panel.textBox_HistPresiones.Lines.Length);
-            string[] expected = { "01/02/2025", "13:14:15", (12.5).ToString("0.0"), (10.0).ToString("0.0"), (15.0).ToString("0.0"), "1", "0" };
+            string[] expected = { "13:14:15", "01/02/2025", (12.5).ToString("0.0"), (10.0).ToString("0.0"), (15.0).ToString("0.0"), "1", "0" };
             for (int c = 0; c < 7; c++)
             {
                 Assert.Equal(expected[c], panel.array_historico_presiones[c, 1]);

@@ -1336,6 +1336,7 @@ namespace SSW1005
             this.panel_eventos.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel_eventos.Visible = true;
             this.MyTimerEventos.Interval = 100;
+            this.MyTimerEventos.Tick -= new EventHandler(OnTimerTickEventos);
             this.MyTimerEventos.Tick += new EventHandler(OnTimerTickEventos);
 
             if (accesoTimerEventos)
@@ -1419,7 +1420,6 @@ namespace SSW1005
             datos.contEventos = 0;
             accesoTimerEventos = true;
             activarTimerEventos();
-            this.MyTimerEventos.Tick += new EventHandler(OnTimerTickEventos);
         }
 
         private void panelEventos_OpenFileLogo_Click(object sender, EventArgs e)

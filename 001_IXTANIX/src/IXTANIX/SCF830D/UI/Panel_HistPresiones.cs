@@ -8,10 +8,10 @@ namespace IXTANIX.SCF830D.UI
     /// <summary>Panel histórico de presiones: una línea por registro leído del controlador (Form_Main lo exporta a PDF)</summary>
     public partial class Panel_HistPresiones : Panel_Informe
     {
-        private string[] cabeceras = { "Fecha", "Hora", "P. sensor", "P. arranque", "P. fin dem.", "Marcha", "Demanda" };
-        private const string FORMATO = "{0,-10} {1,-8} {2,11} {3,11} {4,11} {5,7} {6,7}";
+        private string[] cabeceras = { "Hora", "Fecha", "P. sensor", "P. arranque", "P. fin dem.", "Marcha", "Demanda" };
+        private const string FORMATO = "{0,-8} {1,-10} {2,11} {3,11} {4,11} {5,7} {6,7}";
 
-        /// <summary>Columna i = línea i de textBox_HistPresiones (la 0 es la cabecera): fecha, hora, presión sensor, presión arranque, presión fin demanda, en marcha, demanda</summary>
+        /// <summary>Columna i = línea i de textBox_HistPresiones (la 0 es la cabecera): hora, fecha, presión sensor, presión arranque, presión fin demanda, en marcha, demanda</summary>
         public string[,] array_historico_presiones = new string[7, 4001];
 
         public event EventHandler SaveFilePDF_Click;
@@ -53,8 +53,8 @@ namespace IXTANIX.SCF830D.UI
                     textBox_HistPresiones.Text = String.Format(FORMATO, cabeceras);
                 }
                 int i = textBox_HistPresiones.Lines.Length;
-                array_historico_presiones[0, i] = String.Format("{0:00}/{1:00}/{2:0000}", value.dia, value.mes, 2000 + value.anho);
-                array_historico_presiones[1, i] = String.Format("{0:00}:{1:00}:{2:00}", value.hora, value.minutos, value.segundos);
+                array_historico_presiones[0, i] = String.Format("{0:00}:{1:00}:{2:00}", value.hora, value.minutos, value.segundos);
+                array_historico_presiones[1, i] = String.Format("{0:00}/{1:00}/{2:0000}", value.dia, value.mes, 2000 + value.anho);
                 array_historico_presiones[2, i] = UnidadesPresion.texto(value.presionRedAgua, value.magnitudpresion);
                 array_historico_presiones[3, i] = UnidadesPresion.texto(value.presionArranque, value.magnitudpresion);
                 array_historico_presiones[4, i] = UnidadesPresion.texto(value.finDemanda, value.magnitudpresion);
@@ -82,15 +82,15 @@ namespace IXTANIX.SCF830D.UI
         [Localizable(true)]
         public string label_historicoFecha_text
         {
-            get { return cabeceras[0]; }
-            set { cabeceras[0] = value; }
+            get { return cabeceras[1]; }
+            set { cabeceras[1] = value; }
         }
         [Category("_Etiquetas")]
         [Localizable(true)]
         public string label_historicoHora_text
         {
-            get { return cabeceras[1]; }
-            set { cabeceras[1] = value; }
+            get { return cabeceras[0]; }
+            set { cabeceras[0] = value; }
         }
         [Category("_Etiquetas")]
         [Localizable(true)]

@@ -699,7 +699,7 @@ namespace IXTANIX.SCF830D.UI
                     data.habilitarTest = false; 
                 }
                 /*2*/
-                data.diaTestAuto = (byte)this.cB_diaTest.SelectedIndex;
+                data.diaTestAuto = (byte)(this.cB_diaTest.SelectedIndex + 1);
 
                 /*3*/
                 data.horaTestAuto = (byte)this.dateTimePicker_horaTest.Value.Hour;
@@ -720,7 +720,7 @@ namespace IXTANIX.SCF830D.UI
                 {
                     cB_Habilitar.Checked = false;
                 }
-                cB_diaTest.SelectedIndex = value.diaTestAuto;
+                cB_diaTest.SelectedIndex = value.diaTestAuto - 1;
                 nUpDown_tiempoTest.Value = value.tiempoTestAuto;
                 nUpDown_tiempoTestMAN.Value = value.tiempoTestMan;
                 dateTimePicker_horaTest.Value = dateTimePicker_horaTest.Value.Date + new TimeSpan(0, value.horaTestAuto, value.minTestAuto, 0);
