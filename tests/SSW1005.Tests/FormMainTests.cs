@@ -527,9 +527,10 @@ namespace SSW1005.Tests
             modals.Answer(Get<FileDialog>(form, "saveFileDialogHistPresiones830D_NFPA"), pdf);
             Call(form, "panelHistPresiones_guardarPDF_Click", null, EventArgs.Empty);
             string[] first = Enumerable.Range(0, 7).Select(column => panel.array_historico_presiones[column, 1]).ToArray();
-            Assert.Contains(string.Join(" ", first), PdfText(pdf));
+            string text = PdfText(pdf);
+            Assert.Contains(string.Join(" ", first), text);
             // The first two columns: the time under its heading, then the date under its own.
-            Assert.Contains(string.Join(" ", panel.label_historicoHora_text, panel.label_historicoFecha_text, panel.label_presionSensor_text), PdfText(pdf));
+            Assert.Contains(string.Join(" ", panel.label_historicoHora_text, panel.label_historicoFecha_text, panel.label_presionSensor_text), text);
             Assert.Matches(@"^\d\d:\d\d:\d\d$", first[0]);
             Assert.Matches(@"^\d\d/\d\d/\d{4}$", first[1]);
 
