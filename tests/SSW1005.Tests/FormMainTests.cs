@@ -593,12 +593,17 @@ namespace SSW1005.Tests
             ConnectUsb();
             Panel_Configuracion configuracion = Panel<Panel_Configuracion>("panel_configuracion");
             Panel_testSemanalSCF830D_NFPA semanal = Panel<Panel_testSemanalSCF830D_NFPA>("panel_programacionSemanal");
+            Panel_Eventos eventos = Panel<Panel_Eventos>("panel_eventos");
             Toolbar("ConfParametros");
             Assert.Equal("Sensors", configuracion.tab_Sensores_text);
+            Toolbar("Eventos");
+            Assert.Equal("Refresh", eventos.btn_refrescarEventos.Text);
             Toolbar("ProgSemanal");
             Assert.Equal("Enable AUTO test", semanal.cB_Habilitar_text);
             ToolStrip.Idioma_SelectedIndex = 0;
             Assert.Equal("Habilitar Test AUTO", semanal.cB_Habilitar_text);
+            Toolbar("Eventos");
+            Assert.Equal("Refrescar", eventos.btn_refrescarEventos.Text);
             Toolbar("ConfParametros");
             Assert.Equal("Sensores", configuracion.tab_Sensores_text);
         }

@@ -340,7 +340,7 @@ namespace IXTANIX.SCF830D.UI
             // 
             // Button_OpenFileConfig
             // 
-            this.Button_OpenFileConfig.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.Button_OpenFileConfig.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             this.Button_OpenFileConfig.Image = ((System.Drawing.Image)(resources.GetObject("Button_OpenFileConfig.Image")));
             this.Button_OpenFileConfig.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.Button_OpenFileConfig.Name = "Button_OpenFileConfig";
@@ -356,7 +356,7 @@ namespace IXTANIX.SCF830D.UI
             // 
             // Button_SaveConfig
             // 
-            this.Button_SaveConfig.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.Button_SaveConfig.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             this.Button_SaveConfig.Image = ((System.Drawing.Image)(resources.GetObject("Button_SaveConfig.Image")));
             this.Button_SaveConfig.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.Button_SaveConfig.Name = "Button_SaveConfig";
@@ -372,7 +372,7 @@ namespace IXTANIX.SCF830D.UI
             // 
             // Button_HwPcConfig
             // 
-            this.Button_HwPcConfig.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.Button_HwPcConfig.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             this.Button_HwPcConfig.Enabled = false;
             this.Button_HwPcConfig.Image = ((System.Drawing.Image)(resources.GetObject("Button_HwPcConfig.Image")));
             this.Button_HwPcConfig.ImageTransparentColor = System.Drawing.Color.Magenta;
@@ -389,7 +389,7 @@ namespace IXTANIX.SCF830D.UI
             // 
             // Button_PcHwConfig
             // 
-            this.Button_PcHwConfig.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.ImageAndText;
+            this.Button_PcHwConfig.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
             this.Button_PcHwConfig.Enabled = false;
             this.Button_PcHwConfig.Image = ((System.Drawing.Image)(resources.GetObject("Button_PcHwConfig.Image")));
             this.Button_PcHwConfig.ImageTransparentColor = System.Drawing.Color.Magenta;

@@ -9,8 +9,8 @@ namespace IXTANIX.SCF830D.UI
     public partial class Panel_Eventos : Panel_Informe
     {
         private byte codigoEvento;
-        // Línea 0 del cuadro de eventos (el PDF la salta)
-        private const string CABECERA = "  Nº   Fecha      Hora   Código";
+        // Línea 0 del cuadro de eventos (el PDF la salta), escrita al empezar la lista
+        private string cabecera = "  Nº   Fecha      Hora   Código";
 
         public event EventHandler SaveFilePDF_Click;
         public event EventHandler SaveFileExcel_Click;
@@ -19,7 +19,6 @@ namespace IXTANIX.SCF830D.UI
         public Panel_Eventos()
         {
             InitializeComponent();
-            textBox_Eventos.Text = CABECERA;
         }
 
         /// <summary>Nada de esta pantalla depende del modelo ni de la versión de datos</summary>
@@ -59,7 +58,7 @@ namespace IXTANIX.SCF830D.UI
                 codigoEvento = value.codigo;
                 if (value.numEvento == 0)
                 {
-                    textBox_Eventos.Text = CABECERA;
+                    textBox_Eventos.Text = cabecera;
                 }
                 if (value.codigo != 255)
                 {
@@ -77,6 +76,34 @@ namespace IXTANIX.SCF830D.UI
         {
             get { return label_EventosOcurridos.Text; }
             set { label_EventosOcurridos.Text = value; }
+        }
+        [Category("_Etiquetas")]
+        [Localizable(true)]
+        public string cabecera_text
+        {
+            get { return cabecera; }
+            set { cabecera = value; }
+        }
+        [Category("_Etiquetas")]
+        [Localizable(true)]
+        public string guardarPDF_text
+        {
+            get { return btn_GuardarEventos.Text; }
+            set { btn_GuardarEventos.Text = value; }
+        }
+        [Category("_Etiquetas")]
+        [Localizable(true)]
+        public string guardarExcel_text
+        {
+            get { return btn_guardarExcel.Text; }
+            set { btn_guardarExcel.Text = value; }
+        }
+        [Category("_Etiquetas")]
+        [Localizable(true)]
+        public string refrescar_text
+        {
+            get { return btn_refrescarEventos.Text; }
+            set { btn_refrescarEventos.Text = value; }
         }
         #endregion
     }

@@ -21,7 +21,6 @@ namespace IXTANIX.SCF830D.UI
         public Panel_HistPresiones()
         {
             InitializeComponent();
-            textBox_HistPresiones.Text = String.Format(FORMATO, cabeceras);
         }
 
         #region Eventos botones
@@ -40,7 +39,7 @@ namespace IXTANIX.SCF830D.UI
         #endregion
 
         #region Propiedades públicas
-        /// <summary>Añade el registro leído como una línea y una columna de array_historico_presiones. Con el cuadro vacío (refrescar) empieza por la cabecera.</summary>
+        /// <summary>Añade el registro leído como una línea y una columna de array_historico_presiones. Con el cuadro vacío (primera lectura o refrescar) empieza por la cabecera, con los textos aplicados entonces.</summary>
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public datos.ParamHistPresionesData Datos
@@ -74,6 +73,27 @@ namespace IXTANIX.SCF830D.UI
         {
             get { return label_HistoricoPresiones.Text; }
             set { label_HistoricoPresiones.Text = value; }
+        }
+        [Category("_Etiquetas")]
+        [Localizable(true)]
+        public string guardarPDF_text
+        {
+            get { return btn_GuardarHistPresiones.Text; }
+            set { btn_GuardarHistPresiones.Text = value; }
+        }
+        [Category("_Etiquetas")]
+        [Localizable(true)]
+        public string guardarExcel_text
+        {
+            get { return btn_guardarExcel.Text; }
+            set { btn_guardarExcel.Text = value; }
+        }
+        [Category("_Etiquetas")]
+        [Localizable(true)]
+        public string refrescar_text
+        {
+            get { return btn_refrescarHistPresiones.Text; }
+            set { btn_refrescarHistPresiones.Text = value; }
         }
         #endregion
 
