@@ -394,8 +394,9 @@ namespace IXTANIX.UI.StatusStrips
         {
             if (visible_BloqueConexion)
             {
-                // With no link mode, only the "no connection" text and the controller ID label are
-                // shown. The status label and the connection menu are hidden whatever
+                label_titleConection.Visible = true;
+                // With no link mode, only the title, the "no connection" text and the controller ID
+                // label are shown. The status label and the connection menu are hidden whatever
                 // drpDown_Connexion_Visible says.
                 if (comMode == DeviceIXTANIX.ConnectionMode.NULO)
                 {
@@ -475,12 +476,15 @@ namespace IXTANIX.UI.StatusStrips
                         default:
                             break;
                     }
+                    label_ConectionMode.Visible = true;
                     label_ConectionStatus.Visible = true;
 
                     // The connection menu appears only when both the block and
                     // drpDown_Connexion_Visible allow it.
                     if (visible_drpDwnConexion)
                         dropDown_Conexion.Visible = true;
+                    else
+                        dropDown_Conexion.Visible = false;
                 }
             }
             else
@@ -509,6 +513,8 @@ namespace IXTANIX.UI.StatusStrips
                     // The access menu appears only when drpDown_Acceso_Visible is also true.
                     if (visible_drpDwnAcceso)
                         dropDown_Acceso.Visible = true;
+                    else
+                        dropDown_Acceso.Visible = false;
 
                     // A guest can neither change passwords nor leave the category. Every other
                     // level can do both. 'Cambiar categoría' is never touched here, so it keeps

@@ -131,7 +131,7 @@ namespace SSW1005.Tests
         }
 
         [Fact]
-        public void ClockAndKey_AreRead()
+        public void ClockAndKey_AreRead_AndTheClockIsSet()
         {
             datos data = new datos(Open());
 
@@ -141,6 +141,12 @@ namespace SSW1005.Tests
             // The controller's clock runs from 2024-06-15 14:30 while the tests go on.
             Assert.InRange(data.FechaHora, new DateTime(2024, 6, 15, 14, 30, 0), new DateTime(2024, 6, 15, 14, 35, 0));
             Assert.Equal("1205", data.clave);
+
+            // Set over Modbus, the clock is checked against the controller's and reads back as written.
+            data.FechaHora = new DateTime(2025, 3, 9, 8, 15, 0);
+            data.WriteFechaHora();
+            data.ReadFechaHora();
+            Assert.Equal(new DateTime(2025, 3, 9, 8, 15, 0), data.FechaHora);
         }
 
         [Fact]

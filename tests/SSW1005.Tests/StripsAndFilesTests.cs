@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using IXTANIX;
 using IXTANIX.Communication;
 using IXTANIX.Files;
+using IXTANIX.SCF830D;
 using IXTANIX.UI.StatusStrips;
 using IXTANIX.UI.ToolStrips;
 using Xunit;
@@ -28,6 +29,12 @@ namespace SSW1005.Tests
                 Assert.Equal("datos de prueba", read.ReadFile<string>(path));
                 Assert.Equal(16, read.Header.IdEquipo);
                 Assert.Equal(8, read.Header.VersionDatos);
+
+                // A test record keeps each of its fields, the first coolant temperature too.
+                file.WriteFile(path, new datosV1.ParamTestData { tempRefrigerante1 = 85, tempRefrigerante2 = 86 });
+                datosV1.ParamTestData test = read.ReadFile<datosV1.ParamTestData>(path);
+                Assert.Equal(85, test.tempRefrigerante1);
+                Assert.Equal(86, test.tempRefrigerante2);
             }
             finally { File.Delete(path); }
         }
@@ -57,12 +64,22 @@ namespace SSW1005.Tests
             strip.ConnectionMode_Value = DeviceIXTANIX.ConnectionMode.LAN;
             strip.ConnectionStatus_Value = DeviceIXTANIX.ConnectionStatus.ONLINE;
             strip.Access_Value = Access.AccessMode.SERVICIO;
-            typeof(MainStatusStrip).GetMethod("timer_StatusTask_Tick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(strip, new object[] { null, EventArgs.Empty });
+            void Tick() => typeof(MainStatusStrip).GetMethod("timer_StatusTask_Tick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(strip, new object[] { null, EventArgs.Empty });
+            Tick();
 
             ToolStripStatusLabel Label(string name) => (ToolStripStatusLabel)typeof(MainStatusStrip).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(strip);
             Assert.Equal("Ethernet", Label("label_ConectionMode").Text);
             Assert.Equal(System.Drawing.Color.Green, Label("label_ConectionStatus").ForeColor);
             Assert.Equal(System.Drawing.Color.Green, Label("label_AccessMode").ForeColor);
+
+            // Hidden for a tick and shown again, the connection block shows its title and mode again.
+            strip.Connection_Visible = false;
+            Tick();
+            strip.Connection_Visible = true;
+            Tick();
+            Assert.True(Label("label_titleConection").Available);
+            Assert.True(Label("label_ConectionMode").Available);
+            Assert.True(Label("label_ConectionStatus").Available);
         }
     }
 }

@@ -282,7 +282,8 @@ namespace IXTANIX.SCF830D {
                 WriteFechaHoraModBus(FechaHora);
             }
 
-            if(DateTime.Compare(FechaHora, ReadFechaHoraUSB()) != 0)
+            DateTime leida = (mDevice.GetConnectionMode() == DeviceIXTANIX.ConnectionMode.Usb) ? ReadFechaHoraUSB() : ReadFechaHoraModBus();
+            if(DateTime.Compare(FechaHora, leida) != 0)
             {
                 throw new IncorrectWriteException();
             }
@@ -3388,6 +3389,7 @@ namespace IXTANIX.SCF830D {
 		[DataContract(Name = "ParamTestData", Namespace="IXTANIX.SCF830D")]
 		public class ParamTestData
 		{
+			[DataMember]
 			public UInt16 tempRefrigerante1;
 			[DataMember]
 			public UInt16 tempRefrigerante2;

@@ -1116,6 +1116,7 @@ namespace IXTANIX.SCF830D
         [DataContract(Name = "ParamTestData", Namespace = "IXTANIX.SCF830D")]
         public class ParamTestData
         {
+            [DataMember]
             public ushort
             tempRefrigerante1;
             [DataMember]
