@@ -161,6 +161,16 @@ namespace SSW1005.Tests
                 Assert.True(shown.paradaRemota);
                 Assert.Equal(1, shown.salidaConfig_1);
 
+                // A parameter chosen by hand asks to be saved, whichever it is.
+                foreach (string name in new[] { "comboBox_c611", "comboBox_c612", "comboBox_c621", "comboBox_c622", "comboBox_c631" })
+                {
+                    panel.label_guardarParametrosOEM.Visible = false;
+                    ComboBox combo = (ComboBox)panel.Controls.Find(name, true)[0];
+                    combo.SelectedIndex = 1;
+                    typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(combo, new object[] { EventArgs.Empty });
+                    Assert.True(panel.label_guardarParametrosOEM.Visible, name);
+                }
+
                 // Write to the controller needs a linked controller and the OEM access.
                 ToolStripItem write = panel.toolStrip_ConfigOEM.Items["Button_PcHwOEM"];
                 panel.ConnectionStatusValue = DeviceIXTANIX.ConnectionStatus.ONLINE;

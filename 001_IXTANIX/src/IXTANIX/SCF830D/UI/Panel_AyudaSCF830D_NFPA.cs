@@ -104,6 +104,7 @@ namespace IXTANIX.SCF830D.UI
             process.StartInfo.FileName = "mailto:support@vendor.example?subject=Bug Report: " + AssemblyTitle + " " + AssemblyVersion;
             process.StartInfo.RedirectStandardOutput = false;
             process.Start();
+            process.Dispose();
         }
 
         private void linkLabel_web_Clicked(object sender, LinkLabelLinkClickedEventArgs e)

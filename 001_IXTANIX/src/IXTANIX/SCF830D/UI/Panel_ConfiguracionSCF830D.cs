@@ -1148,7 +1148,7 @@ namespace IXTANIX.SCF830D.UI
         {
             // selectedRS485Mode takes 0..3, one value per option button opc1..opc4.
             selectedRS485Mode = 0;
-            label_guardarParametrosConfig.Enabled = true;
+            label_guardarParametrosConfig.Visible = true;
             // All four buttons are set by hand so that only the clicked option stays checked.
             radioButton_opc1.Checked = true;
             radioButton_opc2.Checked = false;
@@ -1164,7 +1164,7 @@ namespace IXTANIX.SCF830D.UI
         {
             // Option 2 maps to mode 1.
             selectedRS485Mode = 1;
-            label_guardarParametrosConfig.Enabled = true;
+            label_guardarParametrosConfig.Visible = true;
             radioButton_opc1.Checked = false;
             radioButton_opc2.Checked = true;
             radioButton_opc3.Checked = false;
@@ -1178,7 +1178,7 @@ namespace IXTANIX.SCF830D.UI
         {
             // Option 3 maps to mode 2.
             selectedRS485Mode = 2;
-            label_guardarParametrosConfig.Enabled = true;
+            label_guardarParametrosConfig.Visible = true;
             radioButton_opc1.Checked = false;
             radioButton_opc2.Checked = false;
             radioButton_opc3.Checked = true;
@@ -1192,7 +1192,7 @@ namespace IXTANIX.SCF830D.UI
         {
             // Option 4 maps to mode 3.
             selectedRS485Mode = 3;
-            label_guardarParametrosConfig.Enabled = true;
+            label_guardarParametrosConfig.Visible = true;
             radioButton_opc1.Checked = false;
             radioButton_opc2.Checked = false;
             radioButton_opc3.Checked = false;

@@ -395,6 +395,7 @@ namespace IXTANIX.SCF830D.UI
             this.comboBox_c612.Name = "comboBox_c612";
             this.comboBox_c612.Size = new System.Drawing.Size(209, 24);
             this.comboBox_c612.TabIndex = 87;
+            this.comboBox_c612.SelectionChangeCommitted += new System.EventHandler(this.comboBox_c611_SelectionChangeCommitted);
             // 
             // comboBox_c621
             // 
@@ -409,6 +410,7 @@ namespace IXTANIX.SCF830D.UI
             this.comboBox_c621.Name = "comboBox_c621";
             this.comboBox_c621.Size = new System.Drawing.Size(209, 24);
             this.comboBox_c621.TabIndex = 83;
+            this.comboBox_c621.SelectionChangeCommitted += new System.EventHandler(this.comboBox_c611_SelectionChangeCommitted);
             // 
             // comboBox_c622
             // 
@@ -422,6 +424,7 @@ namespace IXTANIX.SCF830D.UI
             this.comboBox_c622.Name = "comboBox_c622";
             this.comboBox_c622.Size = new System.Drawing.Size(209, 24);
             this.comboBox_c622.TabIndex = 85;
+            this.comboBox_c622.SelectionChangeCommitted += new System.EventHandler(this.comboBox_c611_SelectionChangeCommitted);
             // 
             // label_c_6_3_1
             // 
@@ -446,6 +449,7 @@ namespace IXTANIX.SCF830D.UI
             this.comboBox_c631.Name = "comboBox_c631";
             this.comboBox_c631.Size = new System.Drawing.Size(209, 24);
             this.comboBox_c631.TabIndex = 89;
+            this.comboBox_c631.SelectionChangeCommitted += new System.EventHandler(this.comboBox_c611_SelectionChangeCommitted);
             // 
             // label_salidas
             // 

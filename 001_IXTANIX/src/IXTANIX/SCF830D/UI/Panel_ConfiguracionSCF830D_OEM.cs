@@ -34,8 +34,8 @@ namespace IXTANIX.SCF830D.UI
 
         #region ComboBoxes
         /// <summary>
-        /// Any committed change shows the unsaved-changes warning. Only comboBox_c611 has this
-        /// handler attached in the designer.
+        /// Any committed change shows the unsaved-changes warning. The designer attaches this
+        /// handler to every combo of the panel.
         /// </summary>
         private void comboBox_c611_SelectionChangeCommitted(object sender, EventArgs e)
         {
