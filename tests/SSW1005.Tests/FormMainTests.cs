@@ -118,6 +118,9 @@ namespace SSW1005.Tests
             return until();
         }
 
+        /// <summary>How many handlers an event holds (a timer's Tick, a link's events).</summary>
+        private static int Handlers(object o, string eventName) => Get<Delegate>(o, eventName)?.GetInvocationList().Length ?? 0;
+
         private IEnumerable<object> Panels()
         {
             return form.GetType().GetFields(Any).Where(f => typeof(UserControl).IsAssignableFrom(f.FieldType)).Select(f => f.GetValue(form));
@@ -269,6 +272,17 @@ namespace SSW1005.Tests
             Assert.False(ToolStrip.PruebaBomba_Visible);
             Assert.True(Pump(() => Texts(Panel<Control>("panel_monitorizacion")).Contains("26.2")));
 
+            // The controller's key gives service access over Modbus too; a new key can't be
+            // written over Modbus, and the refusal is said.
+            Panel<Panel_ClaveAcceso>("panel_clave").Clave_valor = Key();
+            Call(form, "panelClave_Entrar_Click", null, EventArgs.Empty);
+            Assert.Equal(Access.AccessMode.SERVICIO, Access.Mode);
+            Call(form, "panelClave_Editar_Click", null, EventArgs.Empty);
+            panel_ModificarClaveSCF830D_NFPA cambio = Panel<panel_ModificarClaveSCF830D_NFPA>("panel_modificarClave");
+            cambio.maskedTextBox_NuevaClave.Text = "4711";
+            cambio.maskedTextBox_RepetirClave.Text = "4711";
+            Call(form, "panelModificarClave_modificar_Click", null, EventArgs.Empty);
+
             // Disconnect: back to no link, with the message.
             Panel_ModoConexion modo2 = Panel<Panel_ModoConexion>("panel_modoConexion");
             Toolbar("ModoConexion");
@@ -277,7 +291,14 @@ namespace SSW1005.Tests
             Assert.Equal(DeviceIXTANIX.ConnectionStatus.OFFLINE, Get<DeviceIXTANIX>(form, "device").GetConnectionStatus());
             Assert.Equal(0, form.idEquipo);
             Assert.False(ToolStrip.Monitorizacion_Visible);
-            Assert.Equal(new[] { "Controller disconnected." }, modals.Messages);
+            Assert.Equal(new[] { "Error writing to the controller.", "Controller disconnected." }, modals.Messages);
+
+            // Connected again, the link tells Form_Main of the controller once.
+            Click(modo2, "button_conectar");
+            Call(form, "timerStatus_Tick", null, EventArgs.Empty);
+            Assert.True(Pump(() => form.idEquipo == StandInFixture.Model));
+            Assert.Equal(1, Handlers(Get<DeviceIXTANIX>(form, "device"), "NewDeviceEvent"));
+            Assert.Equal(1, Handlers(Get<DeviceIXTANIX>(form, "device"), "IdChangeEvent"));
         }
 
         [Fact]
@@ -346,6 +367,14 @@ namespace SSW1005.Tests
             Assert.True(Pump(() => Panel<Panel_PruebaBomba>("panel_pruebaBomba").comboBox_FechaHora.Items.Count > 0));
             Toolbar("Test");
             Assert.True(Pump(() => Panel<Panel_Test>("panel_test").comboBox_FechaHora.Items.Count > 0));
+
+            // However often a screen is visited or refreshed, each of its timers reads once a tick.
+            Call(form, "panel_test_refrescarDatosTest", null, EventArgs.Empty);
+            Toolbar("PruebaBomba");
+            Call(form, "panel_pruebaBomba_refrescardatosPruebaBomba", null, EventArgs.Empty);
+            Toolbar("Monitorizacion");
+            foreach (string timer in new[] { "MyTimerAlarmas", "MyTimerEstadoAlarmas", "MyTimerEventos", "MyTimerHistPresiones", "MyTimerPruebaBomba", "MyTimerTest" })
+                Assert.True(Handlers(Get<System.Windows.Forms.Timer>(form, timer), "Tick") == 1, timer);
             Assert.Empty(modals.Messages);
         }
 
@@ -371,6 +400,12 @@ namespace SSW1005.Tests
             Assert.Equal(before + 2, panel.Datos.tiempoArranque);
             Assert.False(panel.label_guardarParametrosConfig.Visible);
             Assert.Empty(modals.Messages);
+
+            // A write that fails (the link lost) says so, and the status, clock and link checks go on.
+            Get<DeviceIXTANIX>(form, "device").Close();
+            Call(form, "panel_configuracion_WriteController_Click", null, EventArgs.Empty);
+            Assert.Equal(new[] { "Error writing to the controller." }, modals.Messages);
+            Assert.True(Get<System.Windows.Forms.Timer>(form, "timerStatus").Enabled);
         }
 
         [Fact]
@@ -416,6 +451,10 @@ namespace SSW1005.Tests
             Call(form, "panelClave_Entrar_Click", null, EventArgs.Empty);
             Assert.Equal(Access.AccessMode.USUARIO, Access.Mode);
             Assert.Equal(new[] { "Wrong password." }, modals.Messages);
+            // No code but the controller's own opens it.
+            clave.Clave_valor = "0510";
+            Call(form, "panelClave_Entrar_Click", null, EventArgs.Empty);
+            Assert.Equal(Access.AccessMode.USUARIO, Access.Mode);
 
             clave.Clave_valor = key;
             Call(form, "panelClave_Entrar_Click", null, EventArgs.Empty);
@@ -430,7 +469,7 @@ namespace SSW1005.Tests
             Call(form, "panelModificarClave_modificar_Click", null, EventArgs.Empty);
             cambio.maskedTextBox_RepetirClave.Text = "4711";
             Call(form, "panelModificarClave_modificar_Click", null, EventArgs.Empty);
-            Assert.Equal(new[] { "Wrong password.", "The passwords entered do not match.", "Password changed." }, modals.Messages);
+            Assert.Equal(new[] { "Wrong password.", "Wrong password.", "The passwords entered do not match.", "Password changed." }, modals.Messages);
             Assert.False(Frame.Controls.Contains(cambio));
 
             Call(form, "panelClave_Salir_Click", null, EventArgs.Empty);
@@ -464,9 +503,12 @@ namespace SSW1005.Tests
             Panel_ClaveAccesoOEM_SCF830D_NFPA clave = Panel<Panel_ClaveAccesoOEM_SCF830D_NFPA>("panel_clave_OEM");
             Assert.True(Frame.Controls.Contains(clave));
 
-            clave.AccesoOEM_valor = "0000";
-            Call(form, "panelClaveOEM_EntrarOEM_Click", null, EventArgs.Empty);
-            Assert.Equal(Access.AccessMode.USUARIO, Access.Mode);
+            foreach (string wrong in new[] { "0000", "2406" })
+            {
+                clave.AccesoOEM_valor = wrong;
+                Call(form, "panelClaveOEM_EntrarOEM_Click", null, EventArgs.Empty);
+                Assert.Equal(Access.AccessMode.USUARIO, Access.Mode);
+            }
 
             // The test begins behind the check: it types the key the program derived from the serial.
             clave.AccesoOEM_valor = Get<string>(form, "password");
@@ -474,7 +516,7 @@ namespace SSW1005.Tests
             Assert.Equal(Access.AccessMode.FABRICANTE, Access.Mode);
             Call(form, "panelClaveOEM_SalirOEM_Click", null, EventArgs.Empty);
             Assert.Equal(Access.AccessMode.USUARIO, Access.Mode);
-            Assert.Equal(new[] { "Controller disconnected.", "Wrong password." }, modals.Messages);
+            Assert.Equal(new[] { "Controller disconnected.", "Wrong password.", "Wrong password." }, modals.Messages);
         }
 
         // ------------------------------------------------------------------ exports

@@ -548,6 +548,7 @@ namespace SSW1005
                 MyTimerAlarmas.Enabled = true;
             }
             this.MyTimerAlarmas.Interval = 800;
+            this.MyTimerAlarmas.Tick -= new EventHandler(OnTimerTickAlarmas);
             this.MyTimerAlarmas.Tick += new EventHandler(OnTimerTickAlarmas);
             this.panel_monitorizacion.Controls.Add(panel_alarmas);
             resources.ApplyResources(this.panel_alarmas, "panel_alarmas");
@@ -555,6 +556,7 @@ namespace SSW1005
             panel_alarmas.BringToFront();
             this.panel_alarmas.Visible = true;
             this.MyTimerEstadoAlarmas.Interval = 1000;
+            this.MyTimerEstadoAlarmas.Tick -= new EventHandler(OnTimerTickEstadoAlarmas);
             this.MyTimerEstadoAlarmas.Tick += new EventHandler(OnTimerTickEstadoAlarmas);
             activarTimerMonitorizacion();
             ResumeLayout();
@@ -998,7 +1000,6 @@ namespace SSW1005
                 datos.ParamConfiguracion = panel_configuracion.Datos;
                 datos.WriteParamConfiguracion();
                 panel_configuracion.progressBar_Config.PerformStep();
-                timerStatus.Enabled = true;
             }
             catch (DataException)
             {
@@ -1016,7 +1017,10 @@ namespace SSW1005
                 }
 
             }
-         
+            finally
+            {
+                timerStatus.Enabled = true;
+            }
 
         }
 
@@ -1130,7 +1134,7 @@ namespace SSW1005
             saveFileDialogOEM.FileName = "param_OEM";
             saveFileDialogOEM.DefaultExt = "txt";
             saveFileDialogOEM.Filter = "Text files (*.txt)|*.txt";
-            saveFileDialogOEM.InitialDirectory = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "ConfiguracionesOEM\\default.txt");
+            saveFileDialogOEM.InitialDirectory = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "ConfiguracionesOEM");
             saveFileDialogOEM.ShowDialog();
         }
 
@@ -1205,7 +1209,7 @@ namespace SSW1005
             {
 
                 datos.ReadClave();
-                if ((datos.clave == panel_clave.Clave_valor) || ("0510" == panel_clave.Clave_valor))
+                if (datos.clave == panel_clave.Clave_valor)
                 {
                     deviceAccess.Mode = Access.AccessMode.SERVICIO;
                     deviceAccess.Clave = panel_clave.Clave_valor;
@@ -1256,7 +1260,7 @@ namespace SSW1005
             try
             {
                 datosOEM.ReadClave();
-                if ((password == panel_clave_OEM.AccesoOEM_valor) || (panel_clave_OEM.AccesoOEM_valor == "2406"))
+                if (password == panel_clave_OEM.AccesoOEM_valor)
                 {
                     deviceAccess.Mode = Access.AccessMode.FABRICANTE;
                     deviceAccess.Clave = panel_clave_OEM.AccesoOEM_valor;
@@ -1308,6 +1312,10 @@ namespace SSW1005
             catch (DataException)
             {
                 MessageBox.Show(resources.GetString("str_ErrorClavesDistintas"), "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+            catch
+            {
+                MessageBox.Show(resources.GetString("str_ErrorEscritura"), "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 
@@ -1447,6 +1455,7 @@ namespace SSW1005
         private void panelEventos_SaveFile_Click(object sender, EventArgs e)
         {
             ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_Main));
+            FileStream stream = null;
             try
             {
 
@@ -1458,7 +1467,7 @@ namespace SSW1005
 
 
 
-                FileStream stream = new FileStream(saveFileDialogEventos.FileName, FileMode.Create);
+                stream = new FileStream(saveFileDialogEventos.FileName, FileMode.Create);
                 Document doc = new Document();
                 PdfWriter writer = PdfWriter.GetInstance(doc, stream);
                 doc.Open();
@@ -1602,6 +1611,8 @@ namespace SSW1005
             }
             catch
             {
+                if (stream != null)
+                    stream.Close();
                 MessageBox.Show(resources.GetString("str_ErrorEscrituraFichero"), "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
 
@@ -1720,6 +1731,7 @@ namespace SSW1005
             }
             this.MyTimerPruebaBomba.Interval = 100;
             activarTimerPruebaBomba();
+            this.MyTimerPruebaBomba.Tick -= new EventHandler(OnTimerTickPruebaBomba);
             this.MyTimerPruebaBomba.Tick += new EventHandler(OnTimerTickPruebaBomba);
 
             ResumeLayout();
@@ -1838,6 +1850,7 @@ namespace SSW1005
             datos.datosPruebaBomba = 0;
             datos.contPruebaBomba = 0;
             panel_pruebaBomba.comboBox_FechaHora.Items.Clear();
+            this.MyTimerPruebaBomba.Tick -= new EventHandler(OnTimerTickPruebaBomba);
             this.MyTimerPruebaBomba.Tick += new EventHandler(OnTimerTickPruebaBomba);
         }
 
@@ -1901,6 +1914,7 @@ namespace SSW1005
             this.panel_histPresiones.Dock = DockStyle.Fill;
             this.panel_histPresiones.Visible = true;
             this.MyTimerHistPresiones.Interval = 100;
+            this.MyTimerHistPresiones.Tick -= new EventHandler(OnTimerTickHistPresiones);
             this.MyTimerHistPresiones.Tick += new EventHandler(OnTimerTickHistPresiones);
             activarTimerHistoricoPresiones();
             panel_histPresiones.btn_GuardarHistPresiones.Enabled = true;
@@ -1994,6 +2008,7 @@ namespace SSW1005
         private void panelHistPresiones_guardarPDF_Click(object sender, EventArgs e)
         {
             ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_Main));
+            FileStream stream = null;
             try
             {
 
@@ -2005,7 +2020,7 @@ namespace SSW1005
 
 
 
-                FileStream stream = new FileStream(saveFileDialogHistPresiones830D_NFPA.FileName, FileMode.Create);
+                stream = new FileStream(saveFileDialogHistPresiones830D_NFPA.FileName, FileMode.Create);
                 Document doc = new Document();
                 PdfWriter writer = PdfWriter.GetInstance(doc, stream);
                 doc.Open();
@@ -2286,6 +2301,8 @@ namespace SSW1005
             }
             catch
             {
+                if (stream != null)
+                    stream.Close();
                 MessageBox.Show(resources.GetString("str_ErrorEscrituraFichero"), "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             saveFileDialogHistPresiones830D_NFPA.Reset();
@@ -2349,6 +2366,7 @@ namespace SSW1005
             panel_histPresiones.textBox_HistPresiones.Clear();
             activarTimerHistoricoPresiones();
             this.MyTimerHistPresiones.Interval = 100;
+            this.MyTimerHistPresiones.Tick -= new EventHandler(OnTimerTickHistPresiones);
             this.MyTimerHistPresiones.Tick += new EventHandler(OnTimerTickHistPresiones);
         }
 
@@ -2522,6 +2540,7 @@ namespace SSW1005
             panel_test.Visible = true;
             this.MyTimerTest.Interval = 100;
             activarTimerTest();
+            this.MyTimerTest.Tick -= new EventHandler(OnTimerTickTest);
             this.MyTimerTest.Tick += new EventHandler(OnTimerTickTest);
             if (device.GetConnectionStatus() == DeviceIXTANIX.ConnectionStatus.OFFLINE)
             {
@@ -2612,6 +2631,7 @@ namespace SSW1005
             this.MyTimerTest.Interval = 100;
             panel_test.comboBox_FechaHora.Items.Clear();
 
+            this.MyTimerTest.Tick -= new EventHandler(OnTimerTickTest);
             this.MyTimerTest.Tick += new EventHandler(OnTimerTickTest);
 
         }
@@ -2799,7 +2819,9 @@ namespace SSW1005
                 case 4:
                     break;
             }
+            device.NewDeviceEvent -= new EventHandler(device_NewDeviceEvent);
             device.NewDeviceEvent += new EventHandler(device_NewDeviceEvent);
+            device.IdChangeEvent -= new EventHandler(device_IdChangeEvent);
             device.IdChangeEvent += new EventHandler(device_IdChangeEvent);
         }
         public void initRS485(string puerto, Byte iD, int modo)
