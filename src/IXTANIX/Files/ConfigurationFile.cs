@@ -68,16 +68,16 @@ namespace IXTANIX.Files
         public T ReadFile<T>( string fileName )
         {
             StreamReader reader = new StreamReader(fileName);
-            string str = "";
+            string line = "";
             string headerData = "";
 
             // Gathers lines up to the "#split" marker as the header XML, joined without line
             // breaks. If the marker is missing, the whole file becomes the header and the data
             // part is empty.
-            while (str != null && !str.Equals("#split"))
+            while (line != null && !line.Equals("#split"))
             {
-                headerData += str;
-                str = reader.ReadLine();
+                headerData += line;
+                line = reader.ReadLine();
             }
 
             string objectData = reader.ReadToEnd();
