@@ -200,17 +200,17 @@ namespace IXTANIX.UI.ToolStrips {
                 // Walks the whole control tree from the given parent, because the buttons are not
                 // direct children of the user control. They are nested two levels down, in a flow
                 // panel inside tableLayoutPanel1.
-                foreach (Control btn in parentControl.Controls)
+                foreach (Control control in parentControl.Controls)
                 {
 
                     // The test is on the exact runtime type, so only plain
                     // IXTANIX.UI.Buttons.ToolStripButton instances are cleared. A control of a
                     // derived type would take the else branch and be searched for children
                     // instead.
-                    if (btn.GetType() == typeof(IXTANIX.UI.Buttons.ToolStripButton))
+                    if (control.GetType() == typeof(IXTANIX.UI.Buttons.ToolStripButton))
                     {
 
-                        (btn as IXTANIX.UI.Buttons.ToolStripButton).SelectButton = false;
+                        (control as IXTANIX.UI.Buttons.ToolStripButton).SelectButton = false;
 
                     }
 
@@ -219,7 +219,7 @@ namespace IXTANIX.UI.ToolStrips {
 
                         // PictureBoxes and the ComboBox have no child controls here, so for them
                         // this call returns at once. Only the layout panels lead deeper.
-                        UnselectAllButtons(btn);
+                        UnselectAllButtons(control);
 
                     }
 
@@ -1395,8 +1395,8 @@ namespace IXTANIX.UI.ToolStrips {
         /// <summary>
         /// Metodo para cambiar el lenguaje de la barra en funcion de lo seleccionado
         /// </summary>
-        /// <param name="newIndioma"></param>
-        public void AddIdioma(int newIndioma)
+        /// <param name="idioma"></param>
+        public void AddIdioma(int idioma)
         {
             // The list is rebuilt from empty on each call, so repeated calls never accumulate
             // duplicate entries.
@@ -1404,7 +1404,7 @@ namespace IXTANIX.UI.ToolStrips {
 
             // Indexes after the rebuild: for 0 and 1, index 0 is "Español" and index 1 is
             // "English"; for 2, index 0 is "English". Any other value leaves the list empty.
-            switch (newIndioma)
+            switch (idioma)
             {
 
                 case 0:

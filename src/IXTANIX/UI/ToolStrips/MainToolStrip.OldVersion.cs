@@ -48,10 +48,10 @@ namespace IXTANIX.UI.ToolStrips
         /// then English. Value 2 gives English only. Any other value leaves the list empty. The
         /// previous selection goes with the old items, so set Idioma_SelectedIndex afterwards.
         /// </summary>
-        public void AddIdioma(int newIndioma)
+        public void AddIdioma(int idioma)
         {
             comboBox_Idioma.Items.Clear();
-            switch (newIndioma)
+            switch (idioma)
             {
                 case 0:
                     comboBox_Idioma.Items.Add("Español");
