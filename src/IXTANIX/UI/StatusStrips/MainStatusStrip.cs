@@ -13,7 +13,7 @@ namespace IXTANIX.UI.StatusStrips
 
         private string texto_Invitado;
         private string texto_Usuario;
-        private string texto_Adiministrador;
+        private string texto_Administrador;
         private string texto_Superuser;
 
         /// <summary>
@@ -165,8 +165,8 @@ namespace IXTANIX.UI.StatusStrips
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
         public string Access_Admin_Text
         {
-            set { texto_Adiministrador = value; }
-            get { return texto_Adiministrador; }
+            set { texto_Administrador = value; }
+            get { return texto_Administrador; }
         }
 
         [Category("_Bloque Acceso"), Browsable(true), Localizable(true)]
@@ -179,7 +179,7 @@ namespace IXTANIX.UI.StatusStrips
         }
         #endregion
 
-        #region -> ID Equlpo + Nº de Serie
+        #region -> ID Equipo + Nº de Serie
         [Category("_Device ID"), Browsable(true)]
         [Description("Texto de ID de equipo")]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
@@ -534,7 +534,7 @@ namespace IXTANIX.UI.StatusStrips
                             dropDownItem_SalirDeCateg.Enabled = true;
                             break;
                         case Access.AccessMode.ADMINISTRADOR:
-                            label_AccessMode.Text = texto_Adiministrador;
+                            label_AccessMode.Text = texto_Administrador;
                             label_AccessMode.ForeColor = Color.Green;
                             dropDownItem_ModPassword.Enabled = true;
                             dropDownItem_SalirDeCateg.Enabled = true;
