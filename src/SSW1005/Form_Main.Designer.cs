@@ -66,21 +66,21 @@ namespace SSW1005
             // 
             // saveFileDialogConfig
             // 
-            this.saveFileDialogConfig.FileOk += new System.ComponentModel.CancelEventHandler(this.saveFileDialogConfig830EJ_FileOk);
+            this.saveFileDialogConfig.FileOk += new System.ComponentModel.CancelEventHandler(this.saveFileDialogConfig_FileOk);
             // 
             // openFileDialogConfig
             // 
             this.openFileDialogConfig.FileName = "openFileDialogConfig830D";
-            this.openFileDialogConfig.FileOk += new System.ComponentModel.CancelEventHandler(this.openFileDialogConfig830D_NFPA_FileOk);
+            this.openFileDialogConfig.FileOk += new System.ComponentModel.CancelEventHandler(this.openFileDialogConfig_FileOk);
             // 
             // saveFileDialogOEM
             // 
-            this.saveFileDialogOEM.FileOk += new System.ComponentModel.CancelEventHandler(this.saveFileDialogOEM830EJ_FileOk);
+            this.saveFileDialogOEM.FileOk += new System.ComponentModel.CancelEventHandler(this.saveFileDialogOEM_FileOk);
             // 
             // openFileDialogOEM
             // 
             this.openFileDialogOEM.FileName = "openFileDialogOEM830D_NFPA";
-            this.openFileDialogOEM.FileOk += new System.ComponentModel.CancelEventHandler(this.openFileDialogOEM830D_NFPA_FileOk);
+            this.openFileDialogOEM.FileOk += new System.ComponentModel.CancelEventHandler(this.openFileDialogOEM_FileOk);
             // 
             // openFileDialogEventosLogos
             // 

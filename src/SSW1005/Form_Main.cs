@@ -70,7 +70,7 @@ namespace SSW1005
         private Timer MyTimerPruebaBomba = new Timer();
         private Timer MyTimerTest = new Timer();
         private Byte accessoMonitorizacionOrAlarmas = 0;
-        private const Byte modoConexion = 0x04;
+        private const Byte estadoDesconectado = 0x04;
 
         public Int32 idEquipo = 0;
         public Int32 idEquipoAntiguo = 0;
@@ -78,7 +78,7 @@ namespace SSW1005
 
         Boolean accesoTimerEventos = true;
 
-        private string path;
+        private string pathLogo;
         private string posicionInicial;
         private string posicionFinal;
         private string posicion;
@@ -94,10 +94,10 @@ namespace SSW1005
         private int contPruebaBomba = 0;
         private int contAlarmas = 0;
         private int cambioIdioma = 0;
-        private Boolean ventana = false;
+        private Boolean avisoNoConectadoMostrado = false;
 
-        Boolean vE = false;
-        int cont = 0;
+        Boolean avisoNuevoEquipoMostrado = false;
+        int contErroresFechaHora = 0;
 
         public Form_Main(Principal ventana_principal)
         {
@@ -166,7 +166,7 @@ namespace SSW1005
             panel_histPresiones.OpenFileLogo_Click += new EventHandler(panelHistPresiones_openFileLogo_Click);
             panel_histPresiones.SaveFilePDF_Click += new EventHandler(panelHistPresiones_guardarPDF_Click);
             panel_histPresiones.SaveFileExcel_Click += new EventHandler(panelHistPresiones_guardarExcel_Click);
-            panel_histPresiones.refrescarHistPresiones_Click += new EventHandler(panelHistPresiones_refrescarEventos_Click);
+            panel_histPresiones.refrescarHistPresiones_Click += new EventHandler(panelHistPresiones_refrescarHistPresiones_Click);
 
             //Panel de Test
             panel_test = new Panel_Test();
@@ -310,7 +310,6 @@ namespace SSW1005
 
         private void ChangeLanguage(string lang)
         {
-            ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_Main));
             
             SuspendLayout();
 
@@ -497,7 +496,7 @@ namespace SSW1005
         {
             nuevoEquipoDetectado = 0;
             panel_modoConexion.setConetado(true);
-            device.SetEstadoConexion(modoConexion);
+            device.SetEstadoConexion(estadoDesconectado);
             mainToolStrip.Hide();
             mainToolStrip.Show();
             mainToolStrip.Idioma_comBoxVisible(true);
@@ -517,7 +516,7 @@ namespace SSW1005
             panel_configuracion_OEM.Hide();
             panel_histPresiones.Hide();
             idEquipo = 0;
-            vE = false;
+            avisoNuevoEquipoMostrado = false;
 
         }
         //Panel de monitorización
@@ -907,7 +906,7 @@ namespace SSW1005
             openFileDialogConfig.ShowDialog();
         }
 
-        private void openFileDialogConfig830D_NFPA_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
+        private void openFileDialogConfig_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
         {
             ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_Main));
             try
@@ -946,7 +945,7 @@ namespace SSW1005
 
         }
 
-        private void saveFileDialogConfig830EJ_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
+        private void saveFileDialogConfig_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
         {
             ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_Main));
 
@@ -1106,7 +1105,7 @@ namespace SSW1005
             openFileDialogOEM.ShowDialog();
         }
 
-        private void openFileDialogOEM830D_NFPA_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
+        private void openFileDialogOEM_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
         {
             ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_Main));
             try
@@ -1138,7 +1137,7 @@ namespace SSW1005
             saveFileDialogOEM.ShowDialog();
         }
 
-        private void saveFileDialogOEM830EJ_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
+        private void saveFileDialogOEM_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
         {
             ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_Main));
 
@@ -1331,7 +1330,7 @@ namespace SSW1005
         {
             ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_Main));
             SuspendLayout();
-            ventana = false;
+            avisoNoConectadoMostrado = false;
             desactivarTimerMonitorizacion();
             desactivarTimerEstadoAlarmas();
             desactivarTimerAlarmas();
@@ -1442,7 +1441,7 @@ namespace SSW1005
             ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_Main));
             try
             {
-                path = openFileDialogEventosLogos.FileName;
+                pathLogo = openFileDialogEventosLogos.FileName;
                 panel_eventos.textBox_imagen.Text = "OK";
                 panel_eventos.textBox_imagen.Enabled = false;
             }
@@ -1469,7 +1468,7 @@ namespace SSW1005
 
                 stream = new FileStream(saveFileDialogEventos.FileName, FileMode.Create);
                 Document doc = new Document();
-                PdfWriter writer = PdfWriter.GetInstance(doc, stream);
+                PdfWriter.GetInstance(doc, stream);
                 doc.Open();
 
 
@@ -1477,22 +1476,22 @@ namespace SSW1005
                 PdfPCell titulo_text = new PdfPCell(new Phrase(panel_eventos.eventosOcurridos_text));
                 titulo_text.BorderColor = new BaseColor(255, 255, 255, 255);
                 titulo_text.Colspan = 1;
-                titulo_text.HorizontalAlignment = 1; //0=Left, 1=Centre, 2=Right
+                titulo_text.HorizontalAlignment = Element.ALIGN_CENTER;
                 titulo.AddCell(titulo_text);
 
                 doc.Add(titulo);
 
                 doc.Add(new iTextSharp.text.Paragraph(" "));
 
-                if (path != null)
+                if (pathLogo != null)
                 {
-                    iTextSharp.text.Image logo = iTextSharp.text.Image.GetInstance(path);
+                    iTextSharp.text.Image logo = iTextSharp.text.Image.GetInstance(pathLogo);
                     doc.Add(logo);
                     doc.Add(new iTextSharp.text.Paragraph(" "));
                 }
 
                 PdfPTable tableHoraFecha = new PdfPTable(3);
-                tableHoraFecha.HorizontalAlignment = 0; //0=Left, 1=Centre, 2=Right
+                tableHoraFecha.HorizontalAlignment = Element.ALIGN_LEFT;
                 tableHoraFecha.SetWidthPercentage(new float[] { 90f, 80f, 430f }, PageSize.A4);
                 tableHoraFecha.AddCell(panel_eventos.fechaDocumento_text);
                 tableHoraFecha.AddCell(panel_eventos.horaDocumento_text);
@@ -1509,7 +1508,7 @@ namespace SSW1005
 
                 PdfPTable EmpresaUsuario = new PdfPTable(2);
                 EmpresaUsuario.SetWidthPercentage(new float[] { 150f, 450f }, PageSize.A4);
-                EmpresaUsuario.HorizontalAlignment = 0;
+                EmpresaUsuario.HorizontalAlignment = Element.ALIGN_LEFT;
                 PdfPCell EmpresaText = new PdfPCell(new Phrase(panel_eventos.nombreEmpresa_text));
                 PdfPCell EmpresaUsuario_text = new PdfPCell(new Phrase(panel_eventos.tB_nombreEmpresa.Text));
                 PdfPCell UsuarioText = new PdfPCell(new Phrase(panel_eventos.nombreUsuario_text));
@@ -1563,20 +1562,20 @@ namespace SSW1005
                 PdfPTable eventos_text = new PdfPTable(1);
                 PdfPCell eventos_text1 = new PdfPCell(new Phrase(panel_eventos.eventosOcurridos_text));
                 eventos_text1.Colspan = 1;
-                eventos_text1.HorizontalAlignment = 1; //0=Left, 1=Centre, 2=Right
+                eventos_text1.HorizontalAlignment = Element.ALIGN_CENTER;
                 eventos_text.WidthPercentage = 100;
-                eventos_text.HorizontalAlignment = 0;
+                eventos_text.HorizontalAlignment = Element.ALIGN_LEFT;
                 eventos_text.SetWidthPercentage(new float[] { 600 }, PageSize.A4);
                 eventos_text.AddCell(eventos_text1);
 
 
-                int aux = panel_eventos.textBox_Eventos.Lines.Length;
+                int numLineas = panel_eventos.textBox_Eventos.Lines.Length;
 
 
                 for (int j = 1; j < panel_eventos.textBox_Eventos.Lines.Length; j++)
                 {
                     PdfPCell celda = new PdfPCell(new Phrase(panel_eventos.textBox_Eventos.Lines[j]));
-                    if (j == aux - 1)
+                    if (j == numLineas - 1)
                     {
                         celda.UseVariableBorders = true;
                         celda.BorderColorLeft = BaseColor.Black;
@@ -1692,12 +1691,12 @@ namespace SSW1005
             }
             else
             {
-                if (!ventana)
+                if (!avisoNoConectadoMostrado)
                 {
                     ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_Main));
                     desactivarTimerEventos();
                     MessageBox.Show(resources.GetString("str_EquipoNoConectado"), "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    ventana = true;
+                    avisoNoConectadoMostrado = true;
                 }
             }
         }
@@ -1707,7 +1706,7 @@ namespace SSW1005
 
             ComponentResourceManager resources = new ComponentResourceManager(typeof(Form_Main));
             SuspendLayout();
-            ventana = false;
+            avisoNoConectadoMostrado = false;
             desactivarTimerMonitorizacion();
             desactivarTimerEstadoAlarmas();
             desactivarTimerAlarmas();
@@ -1833,10 +1832,10 @@ namespace SSW1005
             else
             {
                 desactivarTimerPruebaBomba();
-                if (!ventana)
+                if (!avisoNoConectadoMostrado)
                 {
                     MessageBox.Show(resources.GetString("str_EquipoNoConectado"), "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    ventana = true;
+                    avisoNoConectadoMostrado = true;
                 }
             }
             ResumeLayout();
@@ -1901,7 +1900,7 @@ namespace SSW1005
         {
             ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_Main));
             SuspendLayout();
-            ventana = false;
+            avisoNoConectadoMostrado = false;
             desactivarTimerMonitorizacion();
             desactivarTimerEstadoAlarmas();
             desactivarTimerAlarmas();
@@ -1995,7 +1994,7 @@ namespace SSW1005
             ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_Main));
             try
             {
-                path = openFileDialogLogoHistPresiones.FileName;
+                pathLogo = openFileDialogLogoHistPresiones.FileName;
                 panel_histPresiones.textBox_imagen.Text = "OK";
                 panel_histPresiones.textBox_imagen.Enabled = false;
             }
@@ -2022,7 +2021,7 @@ namespace SSW1005
 
                 stream = new FileStream(saveFileDialogHistPresiones830D_NFPA.FileName, FileMode.Create);
                 Document doc = new Document();
-                PdfWriter writer = PdfWriter.GetInstance(doc, stream);
+                PdfWriter.GetInstance(doc, stream);
                 doc.Open();
 
                 //AÑADIR TITULO
@@ -2030,15 +2029,15 @@ namespace SSW1005
                 PdfPCell titulo_text = new PdfPCell(new Phrase(panel_histPresiones.label_histPresiones_text));
                 titulo_text.BorderColor = new BaseColor(255, 255, 255, 255);
                 titulo_text.Colspan = 1;
-                titulo_text.HorizontalAlignment = 1; //0=Left, 1=Centre, 2=Right
+                titulo_text.HorizontalAlignment = Element.ALIGN_CENTER;
                 titulo.AddCell(titulo_text);
                 doc.Add(titulo);
                 doc.Add(new iTextSharp.text.Paragraph(" "));
 
                 //AÑADIR LOGO
-                if (path != null)
+                if (pathLogo != null)
                 {
-                    iTextSharp.text.Image logo = iTextSharp.text.Image.GetInstance(path);
+                    iTextSharp.text.Image logo = iTextSharp.text.Image.GetInstance(pathLogo);
                     doc.Add(logo);
                     doc.Add(new iTextSharp.text.Paragraph(" "));
                 }
@@ -2057,43 +2056,43 @@ namespace SSW1005
                 PdfPCell celdahoraDocumento = new PdfPCell();
                 PdfPCell celdaIDidentificador = new PdfPCell();
 
-                celdaHora.HorizontalAlignment = 1;
-                celdaFecha.HorizontalAlignment = 1;
-                celdaIdentificador.HorizontalAlignment = 1;
-                celdafechaDocumento.HorizontalAlignment = 1;
-                celdahoraDocumento.HorizontalAlignment = 1;
-                celdaIDidentificador.HorizontalAlignment = 1;
+                celdaHora.HorizontalAlignment = Element.ALIGN_CENTER;
+                celdaFecha.HorizontalAlignment = Element.ALIGN_CENTER;
+                celdaIdentificador.HorizontalAlignment = Element.ALIGN_CENTER;
+                celdafechaDocumento.HorizontalAlignment = Element.ALIGN_CENTER;
+                celdahoraDocumento.HorizontalAlignment = Element.ALIGN_CENTER;
+                celdaIDidentificador.HorizontalAlignment = Element.ALIGN_CENTER;
 
-                tableFechaHora.HorizontalAlignment = 0;
+                tableFechaHora.HorizontalAlignment = Element.ALIGN_LEFT;
                 tableFechaHora.SetWidthPercentage(new float[] { 90f, 70f, 200f }, PageSize.A4);
 
-                Paragraph pHoraDocumento = new Paragraph();
-                pHoraDocumento.Alignment = 1;
-                pHoraDocumento.Add(panel_histPresiones.fechaDocumento_text);
-                tableFechaHora.AddCell(pHoraDocumento);
+                Paragraph pTextoFecha = new Paragraph();
+                pTextoFecha.Alignment = Element.ALIGN_CENTER;
+                pTextoFecha.Add(panel_histPresiones.fechaDocumento_text);
+                tableFechaHora.AddCell(pTextoFecha);
 
-                Paragraph pfechaDocumento = new Paragraph();
-                pfechaDocumento.Alignment = 1;
-                pfechaDocumento.Add(panel_histPresiones.horaDocumento_text);
-                tableFechaHora.AddCell(pfechaDocumento);
+                Paragraph pTextoHora = new Paragraph();
+                pTextoHora.Alignment = Element.ALIGN_CENTER;
+                pTextoHora.Add(panel_histPresiones.horaDocumento_text);
+                tableFechaHora.AddCell(pTextoHora);
 
                 Paragraph pIdentificador = new Paragraph();
-                pIdentificador.Alignment = 1;
+                pIdentificador.Alignment = Element.ALIGN_CENTER;
                 pIdentificador.Add(panel_histPresiones.identificador_text);
                 tableFechaHora.AddCell(pIdentificador);
 
                 Paragraph pFechaDocumento = new Paragraph();
-                pFechaDocumento.Alignment = 1;
+                pFechaDocumento.Alignment = Element.ALIGN_CENTER;
                 pFechaDocumento.Add(fechaDocumento);
                 tableFechaHora.AddCell(pFechaDocumento);
 
                 Paragraph pHoraDoc = new Paragraph();
-                pHoraDoc.Alignment = 1;
+                pHoraDoc.Alignment = Element.ALIGN_CENTER;
                 pHoraDoc.Add(horaDocumento);
                 tableFechaHora.AddCell(pHoraDoc);
 
                 Paragraph pIDidentificador = new Paragraph();
-                pIDidentificador.Alignment = 1;
+                pIDidentificador.Alignment = Element.ALIGN_CENTER;
                 pIDidentificador.Add(panel_histPresiones.tB_identificador.Text);
                 tableFechaHora.AddCell(pIDidentificador);
 
@@ -2105,7 +2104,7 @@ namespace SSW1005
 
                 PdfPTable EmpresaUsuario = new PdfPTable(2);
                 EmpresaUsuario.SetWidthPercentage(new float[] { 150f, 450f }, PageSize.A4);
-                EmpresaUsuario.HorizontalAlignment = 0;
+                EmpresaUsuario.HorizontalAlignment = Element.ALIGN_LEFT;
                 PdfPCell EmpresaText = new PdfPCell(new Phrase(panel_histPresiones.nombreEmpresa_text));
                 PdfPCell EmpresaUsuario_text = new PdfPCell(new Phrase(panel_histPresiones.tB_nombreEmpresa.Text));
                 PdfPCell UsuarioText = new PdfPCell(new Phrase(panel_histPresiones.nombreUsuario_text));
@@ -2155,7 +2154,7 @@ namespace SSW1005
 
                 //AÑADIR RESULTADOS
                 PdfPTable resultados = new PdfPTable(7);
-                resultados.HorizontalAlignment = 1;
+                resultados.HorizontalAlignment = Element.ALIGN_CENTER;
 
                 PdfPCell Cabecera1 = new PdfPCell();
                 PdfPCell Cabecera2 = new PdfPCell();
@@ -2165,13 +2164,13 @@ namespace SSW1005
                 PdfPCell Cabecera6 = new PdfPCell();
                 PdfPCell Cabecera7 = new PdfPCell();
 
-                Cabecera1.HorizontalAlignment = 1;
-                Cabecera2.HorizontalAlignment = 1;
-                Cabecera3.HorizontalAlignment = 1;
-                Cabecera4.HorizontalAlignment = 1;
-                Cabecera5.HorizontalAlignment = 1;
-                Cabecera6.HorizontalAlignment = 1;
-                Cabecera7.HorizontalAlignment = 1;
+                Cabecera1.HorizontalAlignment = Element.ALIGN_CENTER;
+                Cabecera2.HorizontalAlignment = Element.ALIGN_CENTER;
+                Cabecera3.HorizontalAlignment = Element.ALIGN_CENTER;
+                Cabecera4.HorizontalAlignment = Element.ALIGN_CENTER;
+                Cabecera5.HorizontalAlignment = Element.ALIGN_CENTER;
+                Cabecera6.HorizontalAlignment = Element.ALIGN_CENTER;
+                Cabecera7.HorizontalAlignment = Element.ALIGN_CENTER;
 
                 resultados.SetWidthPercentage(new float[] { 86f, 86f, 86f, 86f, 86f, 85f, 85f }, PageSize.A4);
 
@@ -2183,40 +2182,40 @@ namespace SSW1005
                 Paragraph pCabeceras6 = new Paragraph();
                 Paragraph pCabeceras7 = new Paragraph();
 
-                pCabeceras1.Alignment = 1;
+                pCabeceras1.Alignment = Element.ALIGN_CENTER;
                 pCabeceras1.Add(panel_histPresiones.label_historicoHora_text);
                 Cabecera1.AddElement(pCabeceras1);
                 resultados.AddCell(Cabecera1);
 
-                pCabeceras2.Alignment = 1;
+                pCabeceras2.Alignment = Element.ALIGN_CENTER;
                 pCabeceras2.Add(panel_histPresiones.label_historicoFecha_text);
                 Cabecera2.AddElement(pCabeceras2);
                 resultados.AddCell(Cabecera2);
 
 
-                pCabeceras3.Alignment = 1;
+                pCabeceras3.Alignment = Element.ALIGN_CENTER;
                 pCabeceras3.Add(panel_histPresiones.label_presionSensor_text);
                 Cabecera3.AddElement(pCabeceras3);
                 resultados.AddCell(Cabecera3);
 
-                pCabeceras4.Alignment = 1;
+                pCabeceras4.Alignment = Element.ALIGN_CENTER;
                 pCabeceras4.Add(panel_histPresiones.label_activarDemanda_text);
                 Cabecera4.AddElement(pCabeceras4);
                 resultados.AddCell(Cabecera4);
 
 
-                pCabeceras5.Alignment = 1;
+                pCabeceras5.Alignment = Element.ALIGN_CENTER;
                 pCabeceras5.Add(panel_histPresiones.label_desactivarDemanda_text);
                 Cabecera5.AddElement(pCabeceras5);
                 resultados.AddCell(Cabecera5);
 
-                pCabeceras6.Alignment = 1;
+                pCabeceras6.Alignment = Element.ALIGN_CENTER;
                 pCabeceras6.Add(panel_histPresiones.label_enMarcha_text);
                 Cabecera6.AddElement(pCabeceras6);
                 resultados.AddCell(Cabecera6);
 
 
-                pCabeceras7.Alignment = 1;
+                pCabeceras7.Alignment = Element.ALIGN_CENTER;
                 pCabeceras7.Add(panel_histPresiones.label_demanda_text);
                 Cabecera7.AddElement(pCabeceras7);
                 resultados.AddCell(Cabecera7);
@@ -2224,8 +2223,7 @@ namespace SSW1005
                 //Añadimos en cada celda " " para separa las cabeceras de las unidades
                 resultados.AddCell(" ");
                 resultados.AddCell(" ");
-                PdfPCell unidades = new PdfPCell();
-                unidades = new PdfPCell(new Phrase(panel_histPresiones.label_unidades.Text));
+                PdfPCell unidades = new PdfPCell(new Phrase(panel_histPresiones.label_unidades.Text));
                 resultados.AddCell(unidades);
                 resultados.AddCell(unidades);
                 resultados.AddCell(unidades);
@@ -2244,7 +2242,7 @@ namespace SSW1005
                     Paragraph pCabecerasDatos6 = new Paragraph();
                     Paragraph pCabecerasDatos7 = new Paragraph();
 
-                    pCabecerasDatos1.Alignment = 1;
+                    pCabecerasDatos1.Alignment = Element.ALIGN_CENTER;
                     pCabecerasDatos1.Add(panel_histPresiones.array_historico_presiones[0, i]);
                     PdfPCell Cabecera01 = new PdfPCell();
                     Cabecera01.AddElement(pCabecerasDatos1);
@@ -2252,37 +2250,37 @@ namespace SSW1005
 
 
 
-                    pCabecerasDatos2.Alignment = 1;
+                    pCabecerasDatos2.Alignment = Element.ALIGN_CENTER;
                     pCabecerasDatos2.Add(panel_histPresiones.array_historico_presiones[1, i]);
                     PdfPCell Cabecera02 = new PdfPCell();
                     Cabecera02.AddElement(pCabecerasDatos2);
                     resultados.AddCell(Cabecera02);
 
-                    pCabecerasDatos3.Alignment = 1;
+                    pCabecerasDatos3.Alignment = Element.ALIGN_CENTER;
                     pCabecerasDatos3.Add(panel_histPresiones.array_historico_presiones[2, i]);
                     PdfPCell Cabecera03 = new PdfPCell();
                     Cabecera03.AddElement(pCabecerasDatos3);
                     resultados.AddCell(Cabecera03);
 
-                    pCabecerasDatos4.Alignment = 1;
+                    pCabecerasDatos4.Alignment = Element.ALIGN_CENTER;
                     pCabecerasDatos4.Add(panel_histPresiones.array_historico_presiones[3, i]);
                     PdfPCell Cabecera04 = new PdfPCell();
                     Cabecera04.AddElement(pCabecerasDatos4);
                     resultados.AddCell(Cabecera04);
 
-                    pCabecerasDatos5.Alignment = 1;
+                    pCabecerasDatos5.Alignment = Element.ALIGN_CENTER;
                     pCabecerasDatos5.Add(panel_histPresiones.array_historico_presiones[4, i]);
                     PdfPCell Cabecera05 = new PdfPCell();
                     Cabecera05.AddElement(pCabecerasDatos5);
                     resultados.AddCell(Cabecera05);
 
-                    pCabecerasDatos6.Alignment = 1;
+                    pCabecerasDatos6.Alignment = Element.ALIGN_CENTER;
                     pCabecerasDatos6.Add(panel_histPresiones.array_historico_presiones[5, i]);
                     PdfPCell Cabecera06 = new PdfPCell();
                     Cabecera06.AddElement(pCabecerasDatos6);
                     resultados.AddCell(Cabecera06);
 
-                    pCabecerasDatos7.Alignment = 1;
+                    pCabecerasDatos7.Alignment = Element.ALIGN_CENTER;
                     pCabecerasDatos7.Add(panel_histPresiones.array_historico_presiones[6, i]);
                     PdfPCell Cabecera07 = new PdfPCell();
                     Cabecera07.AddElement(pCabecerasDatos7);
@@ -2360,7 +2358,7 @@ namespace SSW1005
             saveFileDialogHistPresiones830D_NFPA.Reset();
         }
 
-        public void panelHistPresiones_refrescarEventos_Click(object sender, EventArgs e)
+        public void panelHistPresiones_refrescarHistPresiones_Click(object sender, EventArgs e)
         {
             datos.contPresiones = 0;
             panel_histPresiones.textBox_HistPresiones.Clear();
@@ -2419,11 +2417,11 @@ namespace SSW1005
             else
             {
                 desactivarTimerHistoricoPresiones();
-                if (!ventana)
+                if (!avisoNoConectadoMostrado)
                 {
                     ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_Main));
                     MessageBox.Show(resources.GetString("str_EquipoNoConectado"), "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    ventana = true;
+                    avisoNoConectadoMostrado = true;
                 }
             }
         }
@@ -2556,7 +2554,6 @@ namespace SSW1005
         private void OnTimerTickTest(object sender, EventArgs e)
         {
 
-            ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_Main));
             try
             {
                 datos.ReadTest();
@@ -2901,8 +2898,8 @@ namespace SSW1005
                     mainStatusStrip.ConnectionMode_Value = DeviceIXTANIX.ConnectionMode.USB;
                     mainStatusStrip.Location = new Point(5, 505);
                     mainStatusStrip.Size = new Size(908, 25);
-                    Guid g = new Guid("A1B979D9-AFB2-4016-BE6E-015EEE23E057");
-                    deviceUSB.Setup(g);
+                    Guid interfaceGuid = new Guid("A1B979D9-AFB2-4016-BE6E-015EEE23E057");
+                    deviceUSB.Setup(interfaceGuid);
                     device.Open();
                     setControllerID_Text();
                     datos = new IXTANIX.SCF830D.datos(deviceUSB);
@@ -2974,8 +2971,8 @@ namespace SSW1005
         private void device_Check()
         {
             ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_Main));
-            bool monitAlarmas = false;
-            bool flashVisible = false;
+            bool testVisible = false;
+            bool idiomaVisible = false;
             
             panel_modoConexion.setIdEquipoValue(device.DeviceID.IDEquipo);
             switch (device.DeviceID.IDEquipo)
@@ -2985,7 +2982,7 @@ namespace SSW1005
                     idEquipoAntiguo = 15;
                     mainToolStrip.AddIdioma(1);
                     mainStatusStrip.ControllerID_Text = resources.GetString("str_SCF830D_UNE");
-                    flashVisible = true;
+                    idiomaVisible = true;
                     if (device.DeviceID.VersionDatos >= 6)
                     {
                         versionDatos = device.DeviceID.VersionDatos;
@@ -3000,10 +2997,10 @@ namespace SSW1005
                     idEquipoAntiguo = 16;
                     mainToolStrip.AddIdioma(1);
                     mainStatusStrip.ControllerID_Text = resources.GetString("str_SCF830D_NFPA");
-                    flashVisible = true;
+                    idiomaVisible = true;
                     if (panel_modoConexion.getModConexion() == 1)
                     {
-                        monitAlarmas = true;
+                        testVisible = true;
                     }
                     if (device.DeviceID.VersionDatos >= 6)
                     {
@@ -3019,7 +3016,7 @@ namespace SSW1005
                     idEquipoAntiguo = 18;
                     mainToolStrip.AddIdioma(2);
                     mainStatusStrip.ControllerID_Text = resources.GetString("str_SCF830D_A");
-                    flashVisible = false;
+                    idiomaVisible = false;
                     if (device.DeviceID.VersionDatos >= 6)
                     {
                         versionDatos = device.DeviceID.VersionDatos;
@@ -3034,8 +3031,8 @@ namespace SSW1005
                     deviceAccess.Reset();
                     return;
             }
-            mainToolStrip.test_Visible = monitAlarmas;
-            mainToolStrip.Idioma_comBoxVisible(flashVisible);
+            mainToolStrip.test_Visible = testVisible;
+            mainToolStrip.Idioma_comBoxVisible(idiomaVisible);
             if (versionDatos != 0)
             {
                 panel_monitorizacion.customInitializeComponent(idEquipo, versionDatos);
@@ -3126,14 +3123,14 @@ namespace SSW1005
             else
             {
                 nuevoEquipoDetectado = 0;
-                if (!vE)
+                if (!avisoNuevoEquipoMostrado)
                 {
-                    vE = true;
+                    avisoNuevoEquipoMostrado = true;
                     resultado = MessageBox.Show(resources.GetString("str_NuevoEquipo"), "", MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
                 }
                 else
                 {
-                    vE = true;
+                    avisoNuevoEquipoMostrado = true;
                     resultado = DialogResult.OK;
                 }
             }
@@ -3193,7 +3190,6 @@ namespace SSW1005
 
         private void cargarOpcionPrincipalSinConexion()
         {
-            ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_Main));
             mainToolStrip.ModoConexion_Visible = true;
             mainStatusStrip.Acceso_Visible = true;
             mainToolStrip.ModoConexion_PerformClick();
@@ -3201,7 +3197,6 @@ namespace SSW1005
 
         private void cargarOpcionPrincipalConConexion()
         {
-            ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form_Main));
             mainToolStrip.ModoConexion_Visible = true;
             mainStatusStrip.Acceso_Visible = true;
             mainToolStrip.Monitorización_PerformClick();
@@ -3250,18 +3245,18 @@ namespace SSW1005
                     {
                         datos.ReadFechaHora();
                         mainStatusStrip.FechaHora_Valor = datos.FechaHora;
-                        cont = 0;
+                        contErroresFechaHora = 0;
                     }
                     catch
                     {
-                        if(cont == 5)
+                        if(contErroresFechaHora == 5)
                         {
                             timerStatus.Stop();
                             errorDispositivo();
                             timerStatus.Start();
                         }
                         
-                        cont++;
+                        contErroresFechaHora++;
                        
                     }
 

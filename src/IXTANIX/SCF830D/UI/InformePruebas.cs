@@ -20,7 +20,7 @@ namespace IXTANIX.SCF830D.UI
             PdfPCell titulo_text = new PdfPCell(new Phrase(tituloDocumento));
             titulo_text.BorderColor = new BaseColor(255, 255, 255, 255);
             titulo_text.Colspan = 1;
-            titulo_text.HorizontalAlignment = 1; //0=Left, 1=Centre, 2=Right
+            titulo_text.HorizontalAlignment = Element.ALIGN_CENTER;
             titulo.AddCell(titulo_text);
             doc.Add(titulo);
             doc.Add(new Paragraph(" "));
@@ -33,7 +33,7 @@ namespace IXTANIX.SCF830D.UI
             }
 
             PdfPTable tableHoraFecha = new PdfPTable(3);
-            tableHoraFecha.HorizontalAlignment = 0;
+            tableHoraFecha.HorizontalAlignment = Element.ALIGN_LEFT;
             tableHoraFecha.SetWidthPercentage(new float[] { 90f, 80f, 430f }, PageSize.A4);
             tableHoraFecha.AddCell(etiquetas[0]);
             tableHoraFecha.AddCell(etiquetas[1]);
@@ -46,7 +46,7 @@ namespace IXTANIX.SCF830D.UI
 
             PdfPTable EmpresaUsuario = new PdfPTable(2);
             EmpresaUsuario.SetWidthPercentage(new float[] { 150f, 450f }, PageSize.A4);
-            EmpresaUsuario.HorizontalAlignment = 0;
+            EmpresaUsuario.HorizontalAlignment = Element.ALIGN_LEFT;
             for (int i = 0; i < 3; i++)
             {
                 PdfPCell texto = new PdfPCell(new Phrase(etiquetas[3 + i]));
@@ -76,7 +76,7 @@ namespace IXTANIX.SCF830D.UI
             foreach (DataGridViewColumn columna in tabla.Columns)
             {
                 PdfPCell celda = new PdfPCell(new Phrase(columna.HeaderText));
-                celda.HorizontalAlignment = 1;
+                celda.HorizontalAlignment = Element.ALIGN_CENTER;
                 tablaPdf.AddCell(celda);
             }
             foreach (DataGridViewRow fila in tabla.Rows)
