@@ -68,7 +68,7 @@ namespace IXTANIX.SCF830D {
         /// <summary>
         /// Set when a Modbus configuration write is refused because of the controller's mode.
         /// </summary>
-        bool interruptioMode = false;
+        bool interruptionMode = false;
         #endregion
 
 
@@ -189,7 +189,7 @@ namespace IXTANIX.SCF830D {
             }   
         }
 
-        private void ModBusWriteMultiHoldingPacket(int registroInicial, int logitudDatos, int[] dato) {
+        private void ModBusWriteMultiHoldingPacket(int registroInicial, int longitudDatos, int[] dato) {
 
         }
 
@@ -246,8 +246,7 @@ namespace IXTANIX.SCF830D {
                 throw new UnableToReadException(); 
             }
             // Example: bytes 15, 3, 24, 6, 30, 14 in positions 1..6 give 2024-06-15 14:30:00.
-            DateTime returnDT = new DateTime(anhoTemp + auxRead[3], auxRead[4], auxRead[1], auxRead[6], auxRead[5], 0); //0 segundos. 
-            return returnDT;
+            return new DateTime(anhoTemp + auxRead[3], auxRead[4], auxRead[1], auxRead[6], auxRead[5], 0); //0 segundos. 
         }
 
         private DateTime ReadFechaHoraModBus()
@@ -256,15 +255,14 @@ namespace IXTANIX.SCF830D {
             dato = this.ModBusReadHoldingPacket(47, 3);
 
 	        int anhoTemp = 2000;
-	        int day = 0xFF & dato[1];
+	        int year = 0xFF & dato[1];
 	        int month = ( 0xFF & dato[1]>>8) ;
-	        int year = 0xFF & dato[0];
+	        int day = 0xFF & dato[0];
 
 	        int hour = ( 0xFF & dato[2]>>8) ;
 	        int minute = 0xFF & dato[2];
 
-            DateTime returnDT = new DateTime(anhoTemp + day, month, year, hour, minute, 0); //0 segundos. 
-            return returnDT;
+            return new DateTime(anhoTemp + year, month, day, hour, minute, 0); //0 segundos. 
         }
         
 
@@ -340,10 +338,10 @@ namespace IXTANIX.SCF830D {
             if (auxRead[0] != 0x31) {
                 throw new UnableToReadException();
             }
-            auxClave[0] = Convert.ToInt32(auxRead[2] / 10);
-            auxClave[1] = Convert.ToInt32(auxRead[2] % 10);
-            auxClave[2] = Convert.ToInt32(auxRead[1] / 10);
-            auxClave[3] = Convert.ToInt32(auxRead[1] % 10);
+            auxClave[0] = auxRead[2] / 10;
+            auxClave[1] = auxRead[2] % 10;
+            auxClave[2] = auxRead[1] / 10;
+            auxClave[3] = auxRead[1] % 10;
             return Convert.ToString(auxClave[0]) + Convert.ToString(auxClave[1]) + Convert.ToString(auxClave[2]) + Convert.ToString(auxClave[3]);
         }
 
@@ -1127,7 +1125,7 @@ namespace IXTANIX.SCF830D {
         private void WriteParamConfiguracionUSB(ParamConfiguracionData newParamConfiguracion) {
             // Cleared so that a USB write never leaves behind a refusal flag from an earlier
             // Modbus write.
-            interruptioMode = false;
+            interruptionMode = false;
             byte[] auxWrite;
             auxWrite = mDeviceUSB.ReadPacket(0x21);
             if (auxWrite[0] != 0x21) {
@@ -1230,12 +1228,12 @@ namespace IXTANIX.SCF830D {
             // 43 and 44.
             auxWrite[43] = (byte)newParamConfiguracion.variacionPresion_V7;
             auxWrite[44] = Convert.ToByte(newParamConfiguracion.variacionPresion_V7 >> 8);
-            auxWrite[42] = Convert.ToByte(newParamConfiguracion.configuracionModBus);
-            auxWrite[40] = Convert.ToByte(newParamConfiguracion.tiempoTestAuto);
+            auxWrite[42] = newParamConfiguracion.configuracionModBus;
+            auxWrite[40] = newParamConfiguracion.tiempoTestAuto;
             Common.SetBit(ref auxWrite[34], 1, newParamConfiguracion.habTestAutomatico);
-            auxWrite[37] = Convert.ToByte(newParamConfiguracion.diaSemanaTestAuto);
-            auxWrite[38] = Convert.ToByte(newParamConfiguracion.horaTestAuto);
-            auxWrite[39] = Convert.ToByte(newParamConfiguracion.minutosTestAuto);
+            auxWrite[37] = newParamConfiguracion.diaSemanaTestAuto;
+            auxWrite[38] = newParamConfiguracion.horaTestAuto;
+            auxWrite[39] = newParamConfiguracion.minutosTestAuto;
             mDeviceUSB.WritePacket(0x48, auxWrite);
 
             auxWrite = mDeviceUSB.ReadPacket(0x43); // Configuración del sensor de combustible.
@@ -1339,36 +1337,35 @@ namespace IXTANIX.SCF830D {
         {
             int[] dato = new int[0];
             int[] dato2 = new int[0];
-            int[] test = new int[3];
             byte lowByte=0,highByte=0;
             byte j;
             int esclavoId = 0;
-            bool soportas8_1 = true;
+            bool modoAUTO = true;
 
             // Cleared on every attempt, so the flag only ever describes the most recent
             // configuration write.
-            interruptioMode = false;
+            interruptionMode = false;
 
             // Input register 90 holds the same value ReadIdModBus returns.
             dato = this.ModBusReadInputPacket(0, 100);
             esclavoId = dato[90];
-            bool testMode = Common.GetBit((byte)(dato[0] >> 8), 1);
-            soportas8_1 = Common.GetBit((byte)(dato[0] >> 8), 2);
+            bool modoMAN = Common.GetBit((byte)(dato[0] >> 8), 1);
+            modoAUTO = Common.GetBit((byte)(dato[0] >> 8), 2);
 
             // Register 0's high byte is the mode byte that ReadParamMonitorizacionModBus decodes
-            // as OFF (bit 0), MAN (bit 1) and AUTO (bit 2), whatever the local names here say. The
+            // as OFF (bit 0), MAN (bit 1) and AUTO (bit 2). The
             // write is refused while bit 1 is set unless input register 90 reads 18, and it is
             // always refused while bit 2 is set.
-            if (testMode && esclavoId != 18) { 
-                // interruptioMode is set before throwing because both this refusal and a missing
+            if (modoMAN && esclavoId != 18) { 
+                // interruptionMode is set before throwing because both this refusal and a missing
                 // device raise NoDeviceConnectedException. The caller tells them apart through
                 // getControlerModeInterruption.
-                interruptioMode = true;
+                interruptionMode = true;
                 throw new NoDeviceConnectedException(); 
             }
 
-            if (soportas8_1) {
-                interruptioMode = true; 
+            if (modoAUTO) {
+                interruptionMode = true; 
                 throw new NoDeviceConnectedException(); 
             }
 
@@ -1384,47 +1381,46 @@ namespace IXTANIX.SCF830D {
             for (j=0;j<1;j++) {
 
                 //Write one by one
-                dato[34] = (int)newParamConfiguracion.numeroDientesCorona;
+                dato[34] = newParamConfiguracion.numeroDientesCorona;
                 this.ModBusWriteHoldingPacket(34, dato[34]);
                 Thread.Sleep(500);
-                dato[33] = (int)newParamConfiguracion.velocidadNominal;
+                dato[33] = newParamConfiguracion.velocidadNominal;
                 this.ModBusWriteHoldingPacket(33, dato[33]);
                 Thread.Sleep(500);
-                dato[10] = (int)newParamConfiguracion.numImpulArranque;      
+                dato[10] = newParamConfiguracion.numImpulArranque;      
                 this.ModBusWriteHoldingPacket(10, dato[10]);
                 Thread.Sleep(500);
-                dato[35] = (int)newParamConfiguracion.tiempoArranque;
+                dato[35] = newParamConfiguracion.tiempoArranque;
                 this.ModBusWriteHoldingPacket(35, dato[35]);           
                 Thread.Sleep(500);
-                dato[22] = (int)newParamConfiguracion.tiempoParada;
+                dato[22] = newParamConfiguracion.tiempoParada;
                 this.ModBusWriteHoldingPacket(22, dato[22]);
                 Thread.Sleep(500);
-                dato[27] = (int)newParamConfiguracion.tiempoFalloRed;
+                dato[27] = newParamConfiguracion.tiempoFalloRed;
                 this.ModBusWriteHoldingPacket(27, dato[27]);
                 Thread.Sleep(500);
-                dato[85] = (int)newParamConfiguracion.demoraAlBPAceite;
+                dato[85] = newParamConfiguracion.demoraAlBPAceite;
                 this.ModBusWriteHoldingPacket(85,dato[85]);
                 Thread.Sleep(500);
-                dato[44] = (int)newParamConfiguracion.nivelAlBajoFuel;
+                dato[44] = newParamConfiguracion.nivelAlBajoFuel;
                 this.ModBusWriteHoldingPacket(44, dato[44]);
                 Thread.Sleep(500);
-                dato[31] = (int)newParamConfiguracion.tempMinCaldeo;
+                dato[31] = newParamConfiguracion.tempMinCaldeo;
                 this.ModBusWriteHoldingPacket(31, dato[31]);
                 Thread.Sleep(500);
-                dato[32] = (int)newParamConfiguracion.tempMaxCaldeo;
-                test[0] = (int)newParamConfiguracion.tempMaxCaldeo;
+                dato[32] = newParamConfiguracion.tempMaxCaldeo;
                 this.ModBusWriteHoldingPacket(32, dato[32]);
                 Thread.Sleep(500);
-                dato[70] = (int)newParamConfiguracion.altaTempAguaMotor;      
+                dato[70] = newParamConfiguracion.altaTempAguaMotor;      
                 this.ModBusWriteHoldingPacket(70, dato[70]); 
                 Thread.Sleep(500);
-                dato[3] = (int)newParamConfiguracion.sensorPresAceite;      
+                dato[3] = newParamConfiguracion.sensorPresAceite;      
                 this.ModBusWriteHoldingPacket(3, dato[3]);
                 Thread.Sleep(500);
-                dato[4] = (int)newParamConfiguracion.sensorTemp;      
+                dato[4] = newParamConfiguracion.sensorTemp;      
                 this.ModBusWriteHoldingPacket(4, dato[4]);
                 Thread.Sleep(500);
-                dato[2] = (int)newParamConfiguracion.sensorFuel;      
+                dato[2] = newParamConfiguracion.sensorFuel;      
                 this.ModBusWriteHoldingPacket(2, dato[2]);
                 Thread.Sleep(500);
                 // Convert.ToInt16 rounds to nearest with ties to even, so 225 V is sent as 22 and
@@ -1439,7 +1435,7 @@ namespace IXTANIX.SCF830D {
                 dato[37] = Convert.ToInt16(newParamConfiguracion.demoraCargaProfunda/10);      
                 this.ModBusWriteHoldingPacket(37, dato[37]);
                 Thread.Sleep(500);
-                dato[38] = Convert.ToInt16(newParamConfiguracion.tiempoCargaProfunda);      
+                dato[38] = newParamConfiguracion.tiempoCargaProfunda;      
                 this.ModBusWriteHoldingPacket(38, dato[38]);
                 Thread.Sleep(500);
 
@@ -1502,66 +1498,66 @@ namespace IXTANIX.SCF830D {
 
                 // dato2 holds the block read from holding register 100, so index i is register 100
                 // + i. For example, dato2[29] is sent to register 129.
-                dato2[29] = (int)newParamConfiguracion.tiempoPausaArranques;
+                dato2[29] = newParamConfiguracion.tiempoPausaArranques;
                 this.ModBusWriteHoldingPacket(129, dato2[29]);
                 Thread.Sleep(500);
-                dato2[15] = (int)newParamConfiguracion.demoraDemandaArranque;
+                dato2[15] = newParamConfiguracion.demoraDemandaArranque;
                 this.ModBusWriteHoldingPacket(115, dato2[15]);
                 Thread.Sleep(500);
-                dato2[24] = (int)newParamConfiguracion.presionArranqueBPrincipal;
+                dato2[24] = newParamConfiguracion.presionArranqueBPrincipal;
                 this.ModBusWriteHoldingPacket(124, dato2[24]);
                 Thread.Sleep(500);
-                dato2[26] = (int)newParamConfiguracion.presionFinDemBPrincipal;
+                dato2[26] = newParamConfiguracion.presionFinDemBPrincipal;
                 this.ModBusWriteHoldingPacket(126, dato2[26]);
                 Thread.Sleep(500);
                
-                dato2[22] = (int)newParamConfiguracion.demoraParadaAutomaticaContraincendios;
+                dato2[22] = newParamConfiguracion.demoraParadaAutomaticaContraincendios;
                 this.ModBusWriteHoldingPacket(122, dato2[22]);
                 Thread.Sleep(500);
                 
-                dato2[30] = (int)newParamConfiguracion.demoraArranqueFalloRed;
+                dato2[30] = newParamConfiguracion.demoraArranqueFalloRed;
                 this.ModBusWriteHoldingPacket(130, dato2[30]);
                 Thread.Sleep(500);
-                dato2[31] = (int)newParamConfiguracion.demoraParadaVueltaRed;
+                dato2[31] = newParamConfiguracion.demoraParadaVueltaRed;
                 this.ModBusWriteHoldingPacket(131, dato2[31]);
                 Thread.Sleep(500);
-                dato2[42] = (int)newParamConfiguracion.demoraParadaRefrigeracion;
+                dato2[42] = newParamConfiguracion.demoraParadaRefrigeracion;
                 this.ModBusWriteHoldingPacket(142, dato2[42]);
                 Thread.Sleep(500);
-                dato2[48] = (int)newParamConfiguracion.bajaTempAguaMotor;
+                dato2[48] = newParamConfiguracion.bajaTempAguaMotor;
                 this.ModBusWriteHoldingPacket(148, dato2[48]);
                 Thread.Sleep(500);
-                dato2[49] = (int)newParamConfiguracion.mantenimiento;
+                dato2[49] = newParamConfiguracion.mantenimiento;
                 this.ModBusWriteHoldingPacket(149, dato2[49]);
                 Thread.Sleep(500);
-                dato2[32] = (int)newParamConfiguracion.sensorTempAceite;
+                dato2[32] = newParamConfiguracion.sensorTempAceite;
                 this.ModBusWriteHoldingPacket(132, dato2[32]);
                 Thread.Sleep(500);
-                dato2[23] = (int)newParamConfiguracion.sensorPresRedAgua;
+                dato2[23] = newParamConfiguracion.sensorPresRedAgua;
                 this.ModBusWriteHoldingPacket(123, dato2[23]);
                 Thread.Sleep(500);
-                dato2[19] = (int)newParamConfiguracion.sensorCaudalAgua;
+                dato2[19] = newParamConfiguracion.sensorCaudalAgua;
                 this.ModBusWriteHoldingPacket(119, dato2[19]);
                 Thread.Sleep(500);
-                dato2[35] = (int)newParamConfiguracion.sensorPresSuccion;
+                dato2[35] = newParamConfiguracion.sensorPresSuccion;
                 this.ModBusWriteHoldingPacket(135, dato2[35]);
                 Thread.Sleep(500);
-                dato2[44] = (int)newParamConfiguracion.variacionPresion_V7;
+                dato2[44] = newParamConfiguracion.variacionPresion_V7;
                 this.ModBusWriteHoldingPacket(144, dato2[44]);
                 Thread.Sleep(500);
-                dato2[39] = (int)newParamConfiguracion.tiempoTestAuto;                
+                dato2[39] = newParamConfiguracion.tiempoTestAuto;                
                 this.ModBusWriteHoldingPacket(139, dato2[39]);
                 Thread.Sleep(500);
-                dato2[36] = (int)newParamConfiguracion.diaSemanaTestAuto;
+                dato2[36] = newParamConfiguracion.diaSemanaTestAuto;
                 this.ModBusWriteHoldingPacket(136, dato2[36]);
                 Thread.Sleep(500);
-                dato2[37] = (int)newParamConfiguracion.horaTestAuto;
+                dato2[37] = newParamConfiguracion.horaTestAuto;
                 this.ModBusWriteHoldingPacket(137, dato2[37]);
                 Thread.Sleep(500);
-                dato2[38] = (int)newParamConfiguracion.minutosTestAuto;
+                dato2[38] = newParamConfiguracion.minutosTestAuto;
                 this.ModBusWriteHoldingPacket(138, dato2[38]);
                 Thread.Sleep(500);
-                dato2[41] = (int)newParamConfiguracion.magnitudpresion;
+                dato2[41] = newParamConfiguracion.magnitudpresion;
                 this.ModBusWriteHoldingPacket(141, dato2[41]);
                 Thread.Sleep(500);
                 
@@ -1617,7 +1613,7 @@ namespace IXTANIX.SCF830D {
         /// It is cleared at the start of every configuration write.
         /// </summary>
         public bool getControlerModeInterruption() {
-            return this.interruptioMode;
+            return this.interruptionMode;
         }
 
 	    // Lectura de los eventos del motor
@@ -1688,10 +1684,9 @@ namespace IXTANIX.SCF830D {
 
 	        if(contEventos < 500) {
                 auxEventosStruct.numEvento = Convert.ToUInt16(contEventos);
-                int numEvento = auxEventosStruct.numEvento;
                 // The index goes to holding register 46 and the record is read 4 s later. A full
                 // pass over 500 events therefore waits at least 2000 s.
-                this.ModBusWriteHoldingPacket(46,  numEvento);
+                this.ModBusWriteHoldingPacket(46, auxEventosStruct.numEvento);
 				Thread.Sleep(4000);
 
                 // Input registers 39..45 carry the record; register 66 carries its year.
@@ -1975,14 +1970,12 @@ namespace IXTANIX.SCF830D {
         private ParamHistPresionesData ReadHistPresionesModBus() {
             ParamHistPresionesData auxPresionesStruct = new ParamHistPresionesData();
             int[] dato = new int[0];
-            int[] dato2 = new int[0];
 
 			// Same holding register 141 that the configuration writer sets as magnitudpresion.
 			dato = this.ModBusReadHoldingPacket(141, 1);
 			auxPresionesStruct.magnitudpresion = Convert.ToUInt16(dato[0]);
 
 	        if(contPresiones < 4000) {
-		        int auxiliar = contPresiones;
 
 		        // Here numero is the index requested and numeroHistPresiones the one the
 		        // controller returns, the reverse of the USB reader.
@@ -1990,7 +1983,7 @@ namespace IXTANIX.SCF830D {
 
 		        // The index goes to holding register 128, followed by a 4 s wait before reading.
 		        // 4000 entries therefore wait at least 16000 s, about 4.4 h.
-		        this.ModBusWriteHoldingPacket(128, auxiliar);
+		        this.ModBusWriteHoldingPacket(128, contPresiones);
 				Thread.Sleep(4000);
 		
 		        dato = this.ModBusReadInputPacket(132, 15);
@@ -2043,19 +2036,19 @@ namespace IXTANIX.SCF830D {
         private ParamProgramacionSemanalData ReadParamProgramacionSemanalUSB()
         {
             ParamProgramacionSemanalData auxProgramacionSemanalStruct = new ParamProgramacionSemanalData();
-            byte[] auxWrite;
-            auxWrite = mDeviceUSB.ReadPacket(0x49);
-            if (auxWrite[0] != 0x49) {
+            byte[] auxRead;
+            auxRead = mDeviceUSB.ReadPacket(0x49);
+            if (auxRead[0] != 0x49) {
                 throw new UnableToReadException();
             }
 
-            auxProgramacionSemanalStruct.habilitarTest = Common.GetBit(auxWrite[34], 1);
-            auxProgramacionSemanalStruct.tiempoTestAuto = auxWrite[40];
-            auxProgramacionSemanalStruct.diaTestAuto = auxWrite[37];
-            auxProgramacionSemanalStruct.horaTestAuto = auxWrite[38];
-            auxProgramacionSemanalStruct.minTestAuto = auxWrite[39];
+            auxProgramacionSemanalStruct.habilitarTest = Common.GetBit(auxRead[34], 1);
+            auxProgramacionSemanalStruct.tiempoTestAuto = auxRead[40];
+            auxProgramacionSemanalStruct.diaTestAuto = auxRead[37];
+            auxProgramacionSemanalStruct.horaTestAuto = auxRead[38];
+            auxProgramacionSemanalStruct.minTestAuto = auxRead[39];
             // Byte 41, which the configuration reader takes as demoraParadaRefrigeracion.
-            auxProgramacionSemanalStruct.tiempoTestMan = auxWrite[41];
+            auxProgramacionSemanalStruct.tiempoTestMan = auxRead[41];
             
             return auxProgramacionSemanalStruct;
 
@@ -2065,18 +2058,18 @@ namespace IXTANIX.SCF830D {
         {
             ParamAjustarFechaHoraData auxAjustarFechaHoraStruct = new ParamAjustarFechaHoraData();
            
-            byte[] auxWrite;
-            auxWrite = mDeviceUSB.ReadPacket(0x2D);
-            if (auxWrite[0] != 0x2D) {
+            byte[] auxRead;
+            auxRead = mDeviceUSB.ReadPacket(0x2D);
+            if (auxRead[0] != 0x2D) {
                 throw new UnableToReadException();
             }
 
-            auxAjustarFechaHoraStruct.dia = auxWrite[1];
-			auxAjustarFechaHoraStruct.diaSemana = auxWrite[2];
-			auxAjustarFechaHoraStruct.anno = auxWrite[3];
-			auxAjustarFechaHoraStruct.mes = auxWrite[4];
-			auxAjustarFechaHoraStruct.min = auxWrite[5];
-			auxAjustarFechaHoraStruct.hora = auxWrite[6];
+            auxAjustarFechaHoraStruct.dia = auxRead[1];
+			auxAjustarFechaHoraStruct.diaSemana = auxRead[2];
+			auxAjustarFechaHoraStruct.anno = auxRead[3];
+			auxAjustarFechaHoraStruct.mes = auxRead[4];
+			auxAjustarFechaHoraStruct.min = auxRead[5];
+			auxAjustarFechaHoraStruct.hora = auxRead[6];
 
 			return auxAjustarFechaHoraStruct;
         }
