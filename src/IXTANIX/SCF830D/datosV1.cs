@@ -85,7 +85,7 @@ namespace IXTANIX.SCF830D
         /// Record cursor shared by ReadEventosUSB (0..499) and ReadHistPresionesUSB (0..3999). Each
         /// successful read advances it by one.
         /// </summary>
-        public int i;
+        public int contRegistros;
         /// <summary>
         /// Pump-test headers read so far, 0..50. Below 50, ReadParamPresionCaudalUSB reads headers;
         /// from 50 on, it reads data records.
@@ -1192,7 +1192,7 @@ namespace IXTANIX.SCF830D
         /// </summary>
         public void contadorEventos()
         {
-            i = 0;
+            contRegistros = 0;
         }
 
 
@@ -1253,14 +1253,14 @@ namespace IXTANIX.SCF830D
             byte[] packet = mDeviceUSB.ReadPacket(45);
 
             // Byte 3 is added to this base, so the reachable years run from 2000 to 2255.
-            int fecha = 2000;
+            int anhoTemp = 2000;
 
             // Check that ID has been returned
             if (packet[0] != 45)
                 throw new UnableToReadException();
 
             // Carga fecha y hora
-            return new DateTime(fecha + packet[3], packet[4], packet[1], packet[6], packet[5], 0);
+            return new DateTime(anhoTemp + packet[3], packet[4], packet[1], packet[6], packet[5], 0);
 
         }
 
@@ -1333,7 +1333,7 @@ namespace IXTANIX.SCF830D
         private string ReadClaveUSB()
         {
             byte[] packet;
-            int[] temp = new int[4];
+            int[] cifras = new int[4];
 
             // Send packet and read the raw output
             packet = mDeviceUSB.ReadPacket(49);
@@ -1343,12 +1343,12 @@ namespace IXTANIX.SCF830D
                 throw new UnableToReadException();
 
 
-            temp[0] = packet[2] / 10;
-            temp[1] = packet[2] % 10;
-            temp[2] = packet[1] / 10;
-            temp[3] = packet[1] % 10;
+            cifras[0] = packet[2] / 10;
+            cifras[1] = packet[2] % 10;
+            cifras[2] = packet[1] / 10;
+            cifras[3] = packet[1] % 10;
 
-            return Convert.ToString(temp[0]) + Convert.ToString(temp[1]) + Convert.ToString(temp[2]) + Convert.ToString(temp[3]);
+            return Convert.ToString(cifras[0]) + Convert.ToString(cifras[1]) + Convert.ToString(cifras[2]) + Convert.ToString(cifras[3]);
 
         }
 
@@ -1370,8 +1370,7 @@ namespace IXTANIX.SCF830D
                 WriteClaveUSB(clave);
 
                 // Comprobamos que la escritura ha sido un exito.
-                string str = ReadClaveUSB();
-                if (!object.Equals(clave, str))
+                if (!object.Equals(clave, ReadClaveUSB()))
                     throw new IncorrectWriteException();
 
                 GrabarEEprom();
@@ -1380,14 +1379,14 @@ namespace IXTANIX.SCF830D
 
         /// <summary>
         /// Inverse of ReadClaveUSB. The key must be exactly four digit characters to round-trip.
-        /// Fewer than four throws ArgumentOutOfRangeException at arr[3] before anything is sent.
+        /// Fewer than four throws ArgumentOutOfRangeException at cifrasClave[3] before anything is sent.
         /// More than four sends only the first four, and the read-back in WriteClave then fails to
         /// match.
         /// </summary>
         private void WriteClaveUSB(string newClave)
         {
             byte[] packet;
-            int[] temp = new int[4];
+            int[] cifras = new int[4];
 
             // Send packet and read the raw output
             packet = mDeviceUSB.ReadPacket(49);
@@ -1403,17 +1402,17 @@ namespace IXTANIX.SCF830D
             System.Convert.ToInt32(newClave);
 
             // Separamos las cifras
-            List<int> arr = newClave.Select(x => Convert.ToInt32(x.ToString())).ToList();
+            List<int> cifrasClave = newClave.Select(x => Convert.ToInt32(x.ToString())).ToList();
 
-            temp[0] = arr[0];
-            temp[1] = arr[1];
-            temp[2] = arr[2];
-            temp[3] = arr[3];
+            cifras[0] = cifrasClave[0];
+            cifras[1] = cifrasClave[1];
+            cifras[2] = cifrasClave[2];
+            cifras[3] = cifrasClave[3];
 
-            // Example "0123": temp holds 0, 1, 2, 3, so byte 1 = 23 and byte 2 = 1. Byte 1 carries
+            // Example "0123": cifras holds 0, 1, 2, 3, so byte 1 = 23 and byte 2 = 1. Byte 1 carries
             // the last two digits, matching ReadClaveUSB.
-            packet[1] = (byte)(temp[2] * 10 + temp[3]);
-            packet[2] = (byte)(temp[0] * 10 + temp[1]);
+            packet[1] = (byte)(cifras[2] * 10 + cifras[3]);
+            packet[2] = (byte)(cifras[0] * 10 + cifras[1]);
 
             mDeviceUSB.WritePacket(48, packet);
         }
@@ -1437,7 +1436,7 @@ namespace IXTANIX.SCF830D
         /// </summary>
         private void GrabarEEpromUSB()
         {
-            byte[] packet = new byte[64];
+            byte[] packet = new byte[UsbDeviceIXTANIX.USBPACKETSIZE];
 
             mDeviceUSB.InitBuffer(packet);
 
@@ -1781,9 +1780,9 @@ namespace IXTANIX.SCF830D
 
                 Common.SetBit(ref packet[1], 6, newParamConfiguracion.finArranqueAceite);
 
-                packet[40] = (byte)newParamConfiguracion.tiempoArranque;
+                packet[40] = newParamConfiguracion.tiempoArranque;
 
-                packet[26] = (byte)newParamConfiguracion.tiempoParada;
+                packet[26] = newParamConfiguracion.tiempoParada;
 
                 Common.SetBit(ref packet[1], 1, newParamConfiguracion.cebadoAltCarga);
 
@@ -1791,7 +1790,7 @@ namespace IXTANIX.SCF830D
 
                 Common.SetBit(ref packet[52], 0, newParamConfiguracion.contactoAlarmaFPIMP);
 
-                packet[49] = (byte)newParamConfiguracion.nivelAlBajoFuel;
+                packet[49] = newParamConfiguracion.nivelAlBajoFuel;
 
                 packet[35] = newParamConfiguracion.tempMinCaldeo;
                 packet[36] = newParamConfiguracion.tempMaxCaldeo;
@@ -1814,7 +1813,7 @@ namespace IXTANIX.SCF830D
                 // Same truncation as VMinRed: 65 goes out as 6 and reads back as 60.
                 packet[42] = (byte)(newParamConfiguracion.demoraCargaProfunda / 10f);
 
-                packet[43] = (byte)newParamConfiguracion.tiempoCargaProfunda;
+                packet[43] = newParamConfiguracion.tiempoCargaProfunda;
 
                 mDeviceUSB.WritePacket(32, packet);
 
@@ -1827,7 +1826,7 @@ namespace IXTANIX.SCF830D
                 if (packet[0] != 35)
                     throw new UnableToReadException();
 
-                packet[17] = (byte)newParamConfiguracion.demoraAlBPAceite;
+                packet[17] = newParamConfiguracion.demoraAlBPAceite;
 
                 Common.SetBit(ref packet[52], 0, newParamConfiguracion.contactoPresionRedOK);
                 Common.SetBit(ref packet[52], 6, newParamConfiguracion.detectCACCPresPrincipal);
@@ -1842,27 +1841,27 @@ namespace IXTANIX.SCF830D
                 if (packet[0] != 37)
                     throw new UnableToReadException();
 
-                packet[13] = (byte)newParamConfiguracion.direccionRS485;
+                packet[13] = newParamConfiguracion.direccionRS485;
 
-                packet[14] = (byte)newParamConfiguracion.configuracionRS485;
+                packet[14] = newParamConfiguracion.configuracionRS485;
 
-                packet[15] = (byte)newParamConfiguracion.asignacionIP;
+                packet[15] = newParamConfiguracion.asignacionIP;
 
                 // La IP,SM y la pasarela las grabamos en el equipo.
-                packet[1] = (byte)newParamConfiguracion.IPnueva1;
-                packet[2] = (byte)newParamConfiguracion.IPnueva2;
-                packet[3] = (byte)newParamConfiguracion.IPnueva3;
-                packet[4] = (byte)newParamConfiguracion.IPnueva4;
+                packet[1] = newParamConfiguracion.IPnueva1;
+                packet[2] = newParamConfiguracion.IPnueva2;
+                packet[3] = newParamConfiguracion.IPnueva3;
+                packet[4] = newParamConfiguracion.IPnueva4;
 
-                packet[5] = (byte)(newParamConfiguracion.SMnueva1);
-                packet[6] = (byte)(newParamConfiguracion.SMnueva2);
-                packet[7] = (byte)(newParamConfiguracion.SMnueva3);
-                packet[8] = (byte)(newParamConfiguracion.SMnueva4);
+                packet[5] = newParamConfiguracion.SMnueva1;
+                packet[6] = newParamConfiguracion.SMnueva2;
+                packet[7] = newParamConfiguracion.SMnueva3;
+                packet[8] = newParamConfiguracion.SMnueva4;
 
-                packet[9] = (byte)newParamConfiguracion.GWnueva1;
-                packet[10] = (byte)newParamConfiguracion.GWnueva2;
-                packet[11] = (byte)newParamConfiguracion.GWnueva3;
-                packet[12] = (byte)newParamConfiguracion.GWnueva4;
+                packet[9] = newParamConfiguracion.GWnueva1;
+                packet[10] = newParamConfiguracion.GWnueva2;
+                packet[11] = newParamConfiguracion.GWnueva3;
+                packet[12] = newParamConfiguracion.GWnueva4;
 
                 mDeviceUSB.WritePacket(36, packet);
 
@@ -1873,9 +1872,9 @@ namespace IXTANIX.SCF830D
                 if (packet[0] != 73)
                     throw new UnableToReadException();
 
-                packet[29] = (byte)newParamConfiguracion.tiempoPausaArranques;
+                packet[29] = newParamConfiguracion.tiempoPausaArranques;
 
-                packet[5] = (byte)newParamConfiguracion.demoraDemandaArranque;
+                packet[5] = newParamConfiguracion.demoraDemandaArranque;
 
                 packet[21] = (byte)(newParamConfiguracion.presionArranqueBPrincipal);
                 packet[22] = (byte)(newParamConfiguracion.presionArranqueBPrincipal >> 8);
@@ -1946,22 +1945,22 @@ namespace IXTANIX.SCF830D
 
                 packet[1] = (byte)newParamConfiguracion.paramSensorFuelConfig.Resistencia_0;
                 packet[2] = (byte)(newParamConfiguracion.paramSensorFuelConfig.Resistencia_0 >> 8);
-                packet[3] = (byte)(newParamConfiguracion.paramSensorFuelConfig.Valor_0);
+                packet[3] = newParamConfiguracion.paramSensorFuelConfig.Valor_0;
                 packet[4] = (byte)newParamConfiguracion.paramSensorFuelConfig.Resistencia_1;
                 packet[5] = (byte)(newParamConfiguracion.paramSensorFuelConfig.Resistencia_1 >> 8);
-                packet[6] = (byte)(newParamConfiguracion.paramSensorFuelConfig.Valor_1);
+                packet[6] = newParamConfiguracion.paramSensorFuelConfig.Valor_1;
                 packet[7] = (byte)(newParamConfiguracion.paramSensorFuelConfig.Resistencia_2);
                 packet[8] = (byte)(newParamConfiguracion.paramSensorFuelConfig.Resistencia_2 >> 8);
-                packet[9] = (byte)(newParamConfiguracion.paramSensorFuelConfig.Valor_2);
+                packet[9] = newParamConfiguracion.paramSensorFuelConfig.Valor_2;
                 packet[10] = (byte)newParamConfiguracion.paramSensorFuelConfig.Resistencia_3;
                 packet[11] = (byte)(newParamConfiguracion.paramSensorFuelConfig.Resistencia_3 >> 8);
-                packet[12] = (byte)(newParamConfiguracion.paramSensorFuelConfig.Valor_3);
+                packet[12] = newParamConfiguracion.paramSensorFuelConfig.Valor_3;
                 packet[13] = (byte)newParamConfiguracion.paramSensorFuelConfig.Resistencia_4;
                 packet[14] = (byte)(newParamConfiguracion.paramSensorFuelConfig.Resistencia_4 >> 8);
-                packet[15] = (byte)(newParamConfiguracion.paramSensorFuelConfig.Valor_4);
+                packet[15] = newParamConfiguracion.paramSensorFuelConfig.Valor_4;
                 packet[16] = (byte)newParamConfiguracion.paramSensorFuelConfig.Resistencia_5;
                 packet[17] = (byte)(newParamConfiguracion.paramSensorFuelConfig.Resistencia_5 >> 8);
-                packet[18] = (byte)(newParamConfiguracion.paramSensorFuelConfig.Valor_5);
+                packet[18] = newParamConfiguracion.paramSensorFuelConfig.Valor_5;
 
                 mDeviceUSB.WritePacket(66, packet);
 
@@ -2003,22 +2002,22 @@ namespace IXTANIX.SCF830D
 
                 packet[1] = (byte)newParamConfiguracion.paramSensorTempConfig.Resistencia_0;
                 packet[2] = (byte)(newParamConfiguracion.paramSensorTempConfig.Resistencia_0 >> 8);
-                packet[3] = (byte)(newParamConfiguracion.paramSensorTempConfig.Valor_0);
+                packet[3] = newParamConfiguracion.paramSensorTempConfig.Valor_0;
                 packet[4] = (byte)newParamConfiguracion.paramSensorTempConfig.Resistencia_1;
                 packet[5] = (byte)(newParamConfiguracion.paramSensorTempConfig.Resistencia_1 >> 8);
-                packet[6] = (byte)(newParamConfiguracion.paramSensorTempConfig.Valor_1);
+                packet[6] = newParamConfiguracion.paramSensorTempConfig.Valor_1;
                 packet[7] = (byte)(newParamConfiguracion.paramSensorTempConfig.Resistencia_2);
                 packet[8] = (byte)(newParamConfiguracion.paramSensorTempConfig.Resistencia_2 >> 8);
-                packet[9] = (byte)(newParamConfiguracion.paramSensorTempConfig.Valor_2);
+                packet[9] = newParamConfiguracion.paramSensorTempConfig.Valor_2;
                 packet[10] = (byte)newParamConfiguracion.paramSensorTempConfig.Resistencia_3;
                 packet[11] = (byte)(newParamConfiguracion.paramSensorTempConfig.Resistencia_3 >> 8);
-                packet[12] = (byte)(newParamConfiguracion.paramSensorTempConfig.Valor_3);
+                packet[12] = newParamConfiguracion.paramSensorTempConfig.Valor_3;
                 packet[13] = (byte)newParamConfiguracion.paramSensorTempConfig.Resistencia_4;
                 packet[14] = (byte)(newParamConfiguracion.paramSensorTempConfig.Resistencia_4 >> 8);
-                packet[15] = (byte)(newParamConfiguracion.paramSensorTempConfig.Valor_4);
+                packet[15] = newParamConfiguracion.paramSensorTempConfig.Valor_4;
                 packet[16] = (byte)newParamConfiguracion.paramSensorTempConfig.Resistencia_5;
                 packet[17] = (byte)(newParamConfiguracion.paramSensorTempConfig.Resistencia_5 >> 8);
-                packet[18] = (byte)(newParamConfiguracion.paramSensorTempConfig.Valor_5);
+                packet[18] = newParamConfiguracion.paramSensorTempConfig.Valor_5;
 
                 mDeviceUSB.WritePacket(70, packet);
 
@@ -2030,22 +2029,22 @@ namespace IXTANIX.SCF830D
 
                 packet[1] = (byte)newParamConfiguracion.paramSensorTempAceiteConfig.Resistencia_0;
                 packet[2] = (byte)(newParamConfiguracion.paramSensorTempAceiteConfig.Resistencia_0 >> 8);
-                packet[3] = (byte)(newParamConfiguracion.paramSensorTempAceiteConfig.Valor_0);
+                packet[3] = newParamConfiguracion.paramSensorTempAceiteConfig.Valor_0;
                 packet[4] = (byte)newParamConfiguracion.paramSensorTempAceiteConfig.Resistencia_1;
                 packet[5] = (byte)(newParamConfiguracion.paramSensorTempAceiteConfig.Resistencia_1 >> 8);
-                packet[6] = (byte)(newParamConfiguracion.paramSensorTempAceiteConfig.Valor_1);
+                packet[6] = newParamConfiguracion.paramSensorTempAceiteConfig.Valor_1;
                 packet[7] = (byte)(newParamConfiguracion.paramSensorTempAceiteConfig.Resistencia_2);
                 packet[8] = (byte)(newParamConfiguracion.paramSensorTempAceiteConfig.Resistencia_2 >> 8);
-                packet[9] = (byte)(newParamConfiguracion.paramSensorTempAceiteConfig.Valor_2);
+                packet[9] = newParamConfiguracion.paramSensorTempAceiteConfig.Valor_2;
                 packet[10] = (byte)newParamConfiguracion.paramSensorTempAceiteConfig.Resistencia_3;
                 packet[11] = (byte)(newParamConfiguracion.paramSensorTempAceiteConfig.Resistencia_3 >> 8);
-                packet[12] = (byte)(newParamConfiguracion.paramSensorTempAceiteConfig.Valor_3);
+                packet[12] = newParamConfiguracion.paramSensorTempAceiteConfig.Valor_3;
                 packet[13] = (byte)newParamConfiguracion.paramSensorTempAceiteConfig.Resistencia_4;
                 packet[14] = (byte)(newParamConfiguracion.paramSensorTempAceiteConfig.Resistencia_4 >> 8);
-                packet[15] = (byte)(newParamConfiguracion.paramSensorTempAceiteConfig.Valor_4);
+                packet[15] = newParamConfiguracion.paramSensorTempAceiteConfig.Valor_4;
                 packet[16] = (byte)newParamConfiguracion.paramSensorTempAceiteConfig.Resistencia_5;
                 packet[17] = (byte)(newParamConfiguracion.paramSensorTempAceiteConfig.Resistencia_5 >> 8);
-                packet[18] = (byte)(newParamConfiguracion.paramSensorTempAceiteConfig.Valor_5);
+                packet[18] = newParamConfiguracion.paramSensorTempAceiteConfig.Valor_5;
 
                 mDeviceUSB.WritePacket(81, packet);
 
@@ -2074,10 +2073,10 @@ namespace IXTANIX.SCF830D
         }
 
         /// <summary>
-        /// Reads one record per call, indexed by the shared cursor i (0..3999). The index goes out
-        /// little-endian in bytes 1–2 of command 79, then block 80 returns the record. i advances
-        /// only after a successful read, so a failed call retries the same index. Once i reaches
-        /// 4000, the returned object has only magnitudpresion set. ReadEventosUSB uses the same i,
+        /// Reads one record per call, indexed by the shared cursor contRegistros (0..3999). The index goes out
+        /// little-endian in bytes 1–2 of command 79, then block 80 returns the record. contRegistros advances
+        /// only after a successful read, so a failed call retries the same index. Once contRegistros reaches
+        /// 4000, the returned object has only magnitudpresion set. ReadEventosUSB uses the same contRegistros,
         /// so interleaving the two reads advances a single counter. contadorEventos resets it.
         /// </summary>
         private ParamHistPresionesData ReadHistPresionesUSB()
@@ -2103,13 +2102,13 @@ namespace IXTANIX.SCF830D
             if (packet[0] != 80)
                 throw new UnableToReadException();
 
-            if (i < 4000)
+            if (contRegistros < 4000)
             {
 
-                // Convert.ToUInt16 throws OverflowException if i is negative.
-                packetHist.numeroHistPresiones = Convert.ToUInt16(i);
+                // Convert.ToUInt16 throws OverflowException if contRegistros is negative.
+                packetHist.numeroHistPresiones = Convert.ToUInt16(contRegistros);
 
-                // Example: i = 300 sends byte 1 = 44 and byte 2 = 1.
+                // Example: contRegistros = 300 sends byte 1 = 44 and byte 2 = 1.
                 packet[1] = (byte)packetHist.numeroHistPresiones;
                 packet[2] = (byte)(packetHist.numeroHistPresiones >> 8);
 
@@ -2142,7 +2141,7 @@ namespace IXTANIX.SCF830D
                 packetHist.estadoDemanda = Common.GetBit(packet[15], 0);
                 packetHist.estadoEnMarchaPrincipal = Common.GetBit(packet[15], 1);
 
-                i = i + 1;
+                contRegistros = contRegistros + 1;
 
                 return packetHist;
             }
@@ -2820,7 +2819,7 @@ namespace IXTANIX.SCF830D
 
         /// <summary>
         /// Same cursor scheme as ReadHistPresionesUSB, with a limit of 500. Command 46 selects
-        /// event i and block 47 returns it. i advances only on success. For i at or above 500,
+        /// event contRegistros and block 47 returns it. contRegistros advances only on success. For contRegistros at or above 500,
         /// every field of the result is zero.
         /// </summary>
         private ParamEventosData ReadEventosUSB()
@@ -2837,9 +2836,9 @@ namespace IXTANIX.SCF830D
                 throw new UnableToReadException();
 
 
-            if (i < 500)
+            if (contRegistros < 500)
             {
-                packetEvento.numEvento = Convert.ToUInt16(i);
+                packetEvento.numEvento = Convert.ToUInt16(contRegistros);
 
                 packet[1] = (byte)packetEvento.numEvento;
                 packet[2] = (byte)(packetEvento.numEvento >> 8);
@@ -2864,7 +2863,7 @@ namespace IXTANIX.SCF830D
                 packetEvento.anho = packet[8];
                 packetEvento.cheksum = packet[9];
 
-                i = i + 1;
+                contRegistros = contRegistros + 1;
 
                 return packetEvento;
 
