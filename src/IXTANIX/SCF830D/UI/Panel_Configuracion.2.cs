@@ -17,7 +17,7 @@ namespace IXTANIX.SCF830D.UI
         // Índices de comboBox_c91 (unidad de presión).
         const int BAR = 0;
         const int PSI = 1;
-        const int KGFcm2 = 2;
+        const int MH2O = 2;
         const int KGF = 3;
         const int KPA = 4;
 

@@ -1258,7 +1258,7 @@ namespace IXTANIX.SCF830D.UI
             this.comboBox_c126.Name = "comboBox_c126";
             this.comboBox_c126.Size = new System.Drawing.Size(112, 21);
             this.comboBox_c126.TabIndex = 57;
-            this.comboBox_c126.SelectionChangeCommitted += new System.EventHandler(this.numericUpDown_c126_valueChanged);
+            this.comboBox_c126.SelectionChangeCommitted += new System.EventHandler(this.comboBox_c126_SelectionChangeCommitted);
             // 
             // label_c_1_27
             // 
@@ -3649,7 +3649,7 @@ namespace IXTANIX.SCF830D.UI
                 numericUpDown_c41.Value = (decimal)value.demoraCargaProfunda;
 
                 //TIEMPO CARGA PROFUNDA
-                numericUpDown_c42.Value = (decimal)value.tiempoCargaProfunda;
+                numericUpDown_c42.Value = value.tiempoCargaProfunda;
 
                 //APLICACIÓN - La introducción de comunicaciones.
                 comboBox_c71.SelectedIndex = Convert.ToInt32(value.configuracionModBus);
@@ -3668,7 +3668,7 @@ namespace IXTANIX.SCF830D.UI
                 if (idEquipoConfi == 16)
                 {
                     //TIEMPO TEST AUTOMÁTICO
-                    numericUpDown_c81.Value = (decimal)value.tiempoTestAuto;
+                    numericUpDown_c81.Value = value.tiempoTestAuto;
 
                     //HABILITACIÓN DEL TEST AUTOMÁTICO
                     comboBox_c82.SelectedIndex = Convert.ToInt32(value.habTestAutomatico);
@@ -3677,10 +3677,10 @@ namespace IXTANIX.SCF830D.UI
                     comboBox_c83.SelectedIndex = Convert.ToInt32(value.diaSemanaTestAuto) - 1;
 
                     //HORA DEL TEST AUTOMÁTICO
-                    numericUpDown_c84.Value = (decimal)value.horaTestAuto;
+                    numericUpDown_c84.Value = value.horaTestAuto;
 
                     //MINUTOS DEL TEST AUTOMÁTICO
-                    numericUpDown_c85.Value = (decimal)value.minutosTestAuto;
+                    numericUpDown_c85.Value = value.minutosTestAuto;
                 }
             }
         }

@@ -78,7 +78,7 @@ namespace IXTANIX.SCF830D.UI
                 selector_unidades(comboBox_c91.SelectedIndex);
                 // Unit index 0 gets a 0.1 floor for the pump and stop values. Every other unit
                 // allows 0.
-                if (comboBox_c91.SelectedIndex == 0)
+                if (comboBox_c91.SelectedIndex == BAR)
                     valorMinimo = 0.1;
                 else
                     valorMinimo = 0;
@@ -176,7 +176,7 @@ namespace IXTANIX.SCF830D.UI
                     {
                         numericUpDown_c214.Value = maximoOutC214;
                     }
-                    else if (((comboBox_c91.SelectedIndex == 0) || (comboBox_c91.SelectedIndex == 3)) && (Convert.ToDouble(convPresionStopC) < valorMinimo))
+                    else if (((comboBox_c91.SelectedIndex == BAR) || (comboBox_c91.SelectedIndex == KGF)) && (Convert.ToDouble(convPresionStopC) < valorMinimo))
                     {
                         numericUpDown_c214.Value = Convert.ToDecimal(valorMinimo);
                     }
@@ -499,32 +499,32 @@ namespace IXTANIX.SCF830D.UI
         /// 125 is shown as 12.5. The other units are shown unscaled. The result is clamped and
         /// re-ranges the boxes through limitesPresiones.
         /// </summary>
-        public  decimal numeroEntradaDecimales(ushort PresionKPa, ushort magnitudpresion)
+        public  decimal numeroEntradaDecimales(ushort PresionEquipo, ushort magnitudpresion)
         {
             double PresionCalculo = 0;
 
             switch (magnitudpresion)
             {
                 case BAR:
-                    PresionCalculo = Convert.ToDouble(PresionKPa) / 10;
+                    PresionCalculo = Convert.ToDouble(PresionEquipo) / 10;
                     PresionCalculo = Math.Round(PresionCalculo, 1);
                     break;
                 case PSI:
-                    PresionCalculo = PresionKPa;
+                    PresionCalculo = PresionEquipo;
                     break;
                 case KGF:
-                    PresionCalculo = Convert.ToDouble(PresionKPa) / 10;
+                    PresionCalculo = Convert.ToDouble(PresionEquipo) / 10;
                     PresionCalculo = Math.Round(PresionCalculo, 1);
                     break;
-                case KGFcm2:
-                    PresionCalculo = PresionKPa;
+                case MH2O:
+                    PresionCalculo = PresionEquipo;
                     PresionCalculo = Math.Round(PresionCalculo);
                     break;
                 case KPA:
-                    PresionCalculo = PresionKPa;
+                    PresionCalculo = PresionEquipo;
                     break;
                 default:
-                    PresionCalculo = PresionKPa;
+                    PresionCalculo = PresionEquipo;
                     break;
             }
             PresionCalculo = limitesPresiones(PresionCalculo, magnitudpresion);
@@ -536,29 +536,29 @@ namespace IXTANIX.SCF830D.UI
         /// becomes 125. The cast to ushort truncates any remaining fraction, and a value above
         /// 6553.5 in those units would overflow.
         /// </summary>
-        public  ushort numeroSalidaDecimales(decimal PresionKPa, ushort magnitudpresion)
+        public  ushort numeroSalidaDecimales(decimal Presion, ushort magnitudpresion)
         {
             ushort PresionCalculo = 0;
 
             switch (magnitudpresion)
             {
                 case BAR:
-                    PresionCalculo = (ushort)(PresionKPa * 10);
+                    PresionCalculo = (ushort)(Presion * 10);
                     break;
                 case PSI:
-                    PresionCalculo = (ushort)(PresionKPa);
+                    PresionCalculo = (ushort)(Presion);
                     break;
                 case KGF:
-                    PresionCalculo = (ushort)(PresionKPa * 10);
+                    PresionCalculo = (ushort)(Presion * 10);
                     break;
-                case KGFcm2:
-                    PresionCalculo = (ushort)(PresionKPa);
+                case MH2O:
+                    PresionCalculo = (ushort)(Presion);
                     break;
                 case KPA:
-                    PresionCalculo = (ushort)(PresionKPa);
+                    PresionCalculo = (ushort)(Presion);
                     break;
                 default:
-                    PresionCalculo = (ushort)(PresionKPa);
+                    PresionCalculo = (ushort)(Presion);
                     break;
             }
 
@@ -590,7 +590,7 @@ namespace IXTANIX.SCF830D.UI
                     PresionCalculo = PresionKPa * CONVERSOR_KGF_CM2 / 100;
                     PresionCalculo = Math.Round(PresionCalculo, 1);
                     break;
-                case KGFcm2:
+                case MH2O:
                     PresionCalculo = PresionKPa * CONVERSOR_KGF_CM2 / 10;
                     PresionCalculo = Math.Round(PresionCalculo);
                     break;
@@ -609,7 +609,7 @@ namespace IXTANIX.SCF830D.UI
         /// Inverse of ConvertirPresionDeKPa. Only the PSI branch rounds. The other results keep
         /// their fractions and are rounded in the next step.
         /// </summary>
-        public  double ConvertirPresionAKPa(decimal PresionKPa, ushort magnitudpresion)
+        public  double ConvertirPresionAKPa(decimal Presion, ushort magnitudpresion)
         {
             double PresionCalculo = 0;
 
@@ -618,23 +618,23 @@ namespace IXTANIX.SCF830D.UI
                 case BAR:
                     // In BAR the value is multiplied by 100 here, and ConvertirPresionDeKPa
                     // divides by 100: 1.0 becomes 100 here, and 100 becomes 1.0 there.
-                    PresionCalculo = Convert.ToDouble(PresionKPa * 100);
+                    PresionCalculo = Convert.ToDouble(Presion * 100);
                     break;
                 case PSI:
-                    PresionCalculo = Convert.ToDouble(PresionKPa) * 100 / CONVERSOR_PSI;
+                    PresionCalculo = Convert.ToDouble(Presion) * 100 / CONVERSOR_PSI;
                     PresionCalculo = Math.Round(PresionCalculo);
                     break;
                 case KGF:
-                    PresionCalculo = Convert.ToDouble(PresionKPa) * 100 / CONVERSOR_KGF_CM2;
+                    PresionCalculo = Convert.ToDouble(Presion) * 100 / CONVERSOR_KGF_CM2;
                     break;
-                case KGFcm2:
-                    PresionCalculo = Convert.ToDouble(PresionKPa) * 10 / CONVERSOR_KGF_CM2;                    
+                case MH2O:
+                    PresionCalculo = Convert.ToDouble(Presion) * 10 / CONVERSOR_KGF_CM2;                    
                     break;
                 case KPA:
-                    PresionCalculo = Convert.ToDouble(PresionKPa);
+                    PresionCalculo = Convert.ToDouble(Presion);
                     break;
                 default:
-                    PresionCalculo = Convert.ToDouble(PresionKPa);
+                    PresionCalculo = Convert.ToDouble(Presion);
                     break;
             }
             return PresionCalculo;
@@ -673,7 +673,7 @@ namespace IXTANIX.SCF830D.UI
                     standarMax = 100;
                     standarMaxStop = 10;
                     break;
-                case KGFcm2:
+                case MH2O:
                     decimales = 0;
                     paso = 1.0;
                     standarMax = 1020;
@@ -767,7 +767,7 @@ namespace IXTANIX.SCF830D.UI
                     Unidad = "kgf/cm2(at) (max.100)";
                     UnidadStop = "kgf/cm2(at)(max.10)";
                     break;
-                case KGFcm2:
+                case MH2O:
                     Unidad = "mH2O (max.1020)";
                     UnidadStop = "mH2O (max.150)";
                     break;

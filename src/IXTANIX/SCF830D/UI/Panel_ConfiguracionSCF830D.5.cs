@@ -55,7 +55,7 @@ namespace IXTANIX.SCF830D.UI {
 				valores.contactoNivResAgua = Convert.ToBoolean(comboBox_c120.SelectedIndex);
 				// The record stores the fuel level in steps of 5, so 35 becomes 7. The cast
 				// truncates, so 37 is also saved as 7.
-				valores.nivelAlBajoFuel = (byte)(numericUpDown_c121.Value / (decimal)5);
+				valores.nivelAlBajoFuel = (byte)(numericUpDown_c121.Value / 5);
 				valores.tempMinCaldeo = (byte)numericUpDown_c122.Value;
 				valores.tempMaxCaldeo = (byte)numericUpDown_c123.Value;
 				valores.tipoValvulaRefrig = Convert.ToBoolean(comboBox_c124.SelectedIndex);
@@ -98,28 +98,28 @@ namespace IXTANIX.SCF830D.UI {
 				valores.configuracionRS485 = selectedRS485Mode;
 				valores.asignacionIP = selectedIpMode;
 				string[] separator = { ",", ".", };
-				string[] strlist;
+				string[] ip;
 				// Both "." and "," count as separators. Empty pieces are dropped, so the four
-				// octets are always strlist[0] to strlist[3]. Fewer than four pieces throws
+				// octets are always ip[0] to ip[3]. Fewer than four pieces throws
 				// IndexOutOfRangeException, and a piece above 255 makes Convert.ToByte throw
 				// OverflowException.
-				strlist = maskedTextBoxIP.Text.Split(separator, StringSplitOptions.RemoveEmptyEntries);
-				string[] strlist2;
-				strlist2 = maskedTextBoxSM.Text.Split(separator, StringSplitOptions.RemoveEmptyEntries);
-				string[] strlist3;
-				strlist3 = maskedTextBoxGW.Text.Split(separator, StringSplitOptions.RemoveEmptyEntries);
-				valores.IPnueva1 = Convert.ToByte(strlist[0]);
-				valores.IPnueva2 = Convert.ToByte(strlist[1]);
-				valores.IPnueva3 = Convert.ToByte(strlist[2]);
-				valores.IPnueva4 = Convert.ToByte(strlist[3]);
-				valores.SMnueva1 = Convert.ToByte(strlist2[0]);
-				valores.SMnueva2 = Convert.ToByte(strlist2[1]);
-				valores.SMnueva3 = Convert.ToByte(strlist2[2]);
-				valores.SMnueva4 = Convert.ToByte(strlist2[3]);
-				valores.GWnueva1 = Convert.ToByte(strlist3[0]);
-				valores.GWnueva2 = Convert.ToByte(strlist3[1]);
-				valores.GWnueva3 = Convert.ToByte(strlist3[2]);
-				valores.GWnueva4 = Convert.ToByte(strlist3[3]);
+				ip = maskedTextBoxIP.Text.Split(separator, StringSplitOptions.RemoveEmptyEntries);
+				string[] sm;
+				sm = maskedTextBoxSM.Text.Split(separator, StringSplitOptions.RemoveEmptyEntries);
+				string[] gw;
+				gw = maskedTextBoxGW.Text.Split(separator, StringSplitOptions.RemoveEmptyEntries);
+				valores.IPnueva1 = Convert.ToByte(ip[0]);
+				valores.IPnueva2 = Convert.ToByte(ip[1]);
+				valores.IPnueva3 = Convert.ToByte(ip[2]);
+				valores.IPnueva4 = Convert.ToByte(ip[3]);
+				valores.SMnueva1 = Convert.ToByte(sm[0]);
+				valores.SMnueva2 = Convert.ToByte(sm[1]);
+				valores.SMnueva3 = Convert.ToByte(sm[2]);
+				valores.SMnueva4 = Convert.ToByte(sm[3]);
+				valores.GWnueva1 = Convert.ToByte(gw[0]);
+				valores.GWnueva2 = Convert.ToByte(gw[1]);
+				valores.GWnueva3 = Convert.ToByte(gw[2]);
+				valores.GWnueva4 = Convert.ToByte(gw[3]);
 				// Parámetros específicos de Agua
 				if (idEquipoConfi == 16) {
 					valores.tiempoTestAuto = (byte)numericUpDown_c81.Value;

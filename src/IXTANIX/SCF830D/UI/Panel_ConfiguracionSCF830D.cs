@@ -165,7 +165,7 @@ namespace IXTANIX.SCF830D.UI
         /// <summary>
         /// Manejador de evento: Cambiado el Valor de la presion de aire  (ficha #126)
         /// </summary>
-        void numericUpDown_c126_valueChanged(object sender, EventArgs e)
+        void comboBox_c126_SelectionChangeCommitted(object sender, EventArgs e)
         {
             if (accMode == Access.AccessMode.Service)
             {                
@@ -277,13 +277,13 @@ namespace IXTANIX.SCF830D.UI
             // The curve editor takes the tab control's cell (column 0, row 1). The close handler
             // puts the tab control back in the same cell, so both places must use the same
             // coordinates.
-            tableLayoutPanel_Main.Controls.Remove((Control)tabControl_main);
-            tableLayoutPanel_Main.Controls.Add((Control)panel_SensorConfC21, 0, 1);
+            tableLayoutPanel_Main.Controls.Remove(tabControl_main);
+            tableLayoutPanel_Main.Controls.Add(panel_SensorConfC21, 0, 1);
             // The toolbar is hidden while the editor is open, and only the close handler shows it
             // again. Every way out of the editor has to go through that handler.
             tableLayoutPanel_toolStrip.Visible = false;
 
-            panel_SensorConfC21.sensorNivelCombustible(1);
+            panel_SensorConfC21.PrepararColumnaValores(1);
 
             // The six curve points are loaded as index 0..5 pairs of value and resistance. The OK
             // handler reads back the same indices into the same fields, so the point order is kept
@@ -322,8 +322,8 @@ namespace IXTANIX.SCF830D.UI
             // in the panel are kept only when OK copies them out first.
             panel_SensorConfC21.Visible = false;
             tableLayoutPanel_toolStrip.Visible = true;
-            tableLayoutPanel_Main.Controls.Remove((Control)panel_SensorConfC21);
-            tableLayoutPanel_Main.Controls.Add((Control)tabControl_main, 0, 1);
+            tableLayoutPanel_Main.Controls.Remove(panel_SensorConfC21);
+            tableLayoutPanel_Main.Controls.Add(tabControl_main, 0, 1);
 
         }
 
@@ -421,8 +421,8 @@ namespace IXTANIX.SCF830D.UI
         void btn_c_2_2_Click(object sender, EventArgs e)
         {
             this.SuspendLayout();
-            tableLayoutPanel_Main.Controls.Remove((Control)tabControl_main);
-            tableLayoutPanel_Main.Controls.Add((Control)panel_SensorConfC22, 0, 1);
+            tableLayoutPanel_Main.Controls.Remove(tabControl_main);
+            tableLayoutPanel_Main.Controls.Add(panel_SensorConfC22, 0, 1);
             tableLayoutPanel_toolStrip.Visible = false;
 
             // Both the table column and the chart axis are labelled ºC. For the fuel sensor the
@@ -432,7 +432,7 @@ namespace IXTANIX.SCF830D.UI
             /* Establece la matriz de 2 por 6 elementos allí mismo. Cada elemento de la lista tiene 2 elementos:
                          x       y          */
 
-            panel_SensorConfC22.sensorNivelCombustible(2);
+            panel_SensorConfC22.PrepararColumnaValores(2);
 
             
             // The six points go in as value/resistance pairs at indices 0..5, matching the order
@@ -467,8 +467,8 @@ namespace IXTANIX.SCF830D.UI
             // again, which undoes the opening steps in reverse.
             panel_SensorConfC22.Visible = false;
             tableLayoutPanel_toolStrip.Visible = true;
-            tableLayoutPanel_Main.Controls.Remove((Control)panel_SensorConfC22);
-            tableLayoutPanel_Main.Controls.Add((Control)tabControl_main, 0, 1);
+            tableLayoutPanel_Main.Controls.Remove(panel_SensorConfC22);
+            tableLayoutPanel_Main.Controls.Add(tabControl_main, 0, 1);
         }
 
         /// <summary>
@@ -555,14 +555,14 @@ namespace IXTANIX.SCF830D.UI
         void btn_c_2_3_Click(object sender, EventArgs e)
         {
             this.SuspendLayout();
-            tableLayoutPanel_Main.Controls.Remove((Control)tabControl_main);
-            tableLayoutPanel_Main.Controls.Add((Control)panel_SensorConfC23, 0, 1);
+            tableLayoutPanel_Main.Controls.Remove(tabControl_main);
+            tableLayoutPanel_Main.Controls.Add(panel_SensorConfC23, 0, 1);
 
             tableLayoutPanel_toolStrip.Visible = false;
 
             // The editor is told which sensor it is showing (3) before the labels and data are
             // written.
-            panel_SensorConfC23.sensorNivelCombustible(3);
+            panel_SensorConfC23.PrepararColumnaValores(3);
 
             // The fuel curve's vertical quantity is a percentage, so both the column and the axis
             // use %.
@@ -601,8 +601,8 @@ namespace IXTANIX.SCF830D.UI
             // tab control returns to cell (0, 1).
             panel_SensorConfC23.Visible = false;
             tableLayoutPanel_toolStrip.Visible = true;
-            tableLayoutPanel_Main.Controls.Remove((Control)panel_SensorConfC23);
-            tableLayoutPanel_Main.Controls.Add((Control)tabControl_main, 0, 1);
+            tableLayoutPanel_Main.Controls.Remove(panel_SensorConfC23);
+            tableLayoutPanel_Main.Controls.Add(tabControl_main, 0, 1);
         }
         
 
@@ -693,11 +693,11 @@ namespace IXTANIX.SCF830D.UI
             // The same swap as the other curve editors: the tab control's cell (0, 1) is given to
             // panel_SensorConfC24 while it is open.
             this.SuspendLayout();
-            tableLayoutPanel_Main.Controls.Remove((Control)tabControl_main);
-            tableLayoutPanel_Main.Controls.Add((Control)panel_SensorConfC24, 0, 1);
+            tableLayoutPanel_Main.Controls.Remove(tabControl_main);
+            tableLayoutPanel_Main.Controls.Add(panel_SensorConfC24, 0, 1);
             tableLayoutPanel_toolStrip.Visible = false;
 
-            panel_SensorConfC24.sensorNivelCombustible(3);
+            panel_SensorConfC24.PrepararColumnaValores(3);
 
             panel_SensorConfC24.columna_y_Text = "ºC";
             panel_SensorConfC24.eje_y_Text = "ºC";
@@ -736,8 +736,8 @@ namespace IXTANIX.SCF830D.UI
             // btn_c_2_4_Click, or the screen is left without its tabs.
             panel_SensorConfC24.Visible = false;
             tableLayoutPanel_toolStrip.Visible = true;
-            tableLayoutPanel_Main.Controls.Remove((Control)panel_SensorConfC24);
-            tableLayoutPanel_Main.Controls.Add((Control)tabControl_main, 0, 1);
+            tableLayoutPanel_Main.Controls.Remove(panel_SensorConfC24);
+            tableLayoutPanel_Main.Controls.Add(tabControl_main, 0, 1);
         }
 
         
@@ -949,7 +949,7 @@ namespace IXTANIX.SCF830D.UI
                 label_guardarParametrosConfig.Visible = true;
             }
             // Control para evitar que el valor de la presión sea inferior al mínimo permitido
-            if (magnitudpresionActual == 0)
+            if (magnitudpresionActual == BAR)
             {
                 // Unidad en Bar
                 if (numericUpDown_c214.Value < Convert.ToDecimal(valorMinimo))

@@ -311,7 +311,7 @@ namespace IXTANIX.SCF830D.UI
             this.comboBox_c611.Name = "comboBox_c611";
             this.comboBox_c611.Size = new System.Drawing.Size(209, 24);
             this.comboBox_c611.TabIndex = 51;
-            this.comboBox_c611.SelectionChangeCommitted += new System.EventHandler(this.comboBox_c611_SelectionChangeCommitted);
+            this.comboBox_c611.SelectionChangeCommitted += new System.EventHandler(this.comboBox_SelectionChangeCommitted);
             // 
             // label_baterias
             // 
@@ -395,7 +395,7 @@ namespace IXTANIX.SCF830D.UI
             this.comboBox_c612.Name = "comboBox_c612";
             this.comboBox_c612.Size = new System.Drawing.Size(209, 24);
             this.comboBox_c612.TabIndex = 87;
-            this.comboBox_c612.SelectionChangeCommitted += new System.EventHandler(this.comboBox_c611_SelectionChangeCommitted);
+            this.comboBox_c612.SelectionChangeCommitted += new System.EventHandler(this.comboBox_SelectionChangeCommitted);
             // 
             // comboBox_c621
             // 
@@ -410,7 +410,7 @@ namespace IXTANIX.SCF830D.UI
             this.comboBox_c621.Name = "comboBox_c621";
             this.comboBox_c621.Size = new System.Drawing.Size(209, 24);
             this.comboBox_c621.TabIndex = 83;
-            this.comboBox_c621.SelectionChangeCommitted += new System.EventHandler(this.comboBox_c611_SelectionChangeCommitted);
+            this.comboBox_c621.SelectionChangeCommitted += new System.EventHandler(this.comboBox_SelectionChangeCommitted);
             // 
             // comboBox_c622
             // 
@@ -424,7 +424,7 @@ namespace IXTANIX.SCF830D.UI
             this.comboBox_c622.Name = "comboBox_c622";
             this.comboBox_c622.Size = new System.Drawing.Size(209, 24);
             this.comboBox_c622.TabIndex = 85;
-            this.comboBox_c622.SelectionChangeCommitted += new System.EventHandler(this.comboBox_c611_SelectionChangeCommitted);
+            this.comboBox_c622.SelectionChangeCommitted += new System.EventHandler(this.comboBox_SelectionChangeCommitted);
             // 
             // label_c_6_3_1
             // 
@@ -449,7 +449,7 @@ namespace IXTANIX.SCF830D.UI
             this.comboBox_c631.Name = "comboBox_c631";
             this.comboBox_c631.Size = new System.Drawing.Size(209, 24);
             this.comboBox_c631.TabIndex = 89;
-            this.comboBox_c631.SelectionChangeCommitted += new System.EventHandler(this.comboBox_c611_SelectionChangeCommitted);
+            this.comboBox_c631.SelectionChangeCommitted += new System.EventHandler(this.comboBox_SelectionChangeCommitted);
             // 
             // label_salidas
             // 

@@ -37,7 +37,7 @@ namespace IXTANIX.SCF830D.UI
         /// Any committed change shows the unsaved-changes warning. The designer attaches this
         /// handler to every combo of the panel.
         /// </summary>
-        private void comboBox_c611_SelectionChangeCommitted(object sender, EventArgs e)
+        private void comboBox_SelectionChangeCommitted(object sender, EventArgs e)
         {
             label_guardarParametrosOEM.Visible = true;
         }

@@ -6,7 +6,7 @@ namespace IXTANIX.SCF830D.UI
         // Unidades de presión (magnitudpresion), en el orden del selector de la configuración
         public const int BAR = 0;
         public const int PSI = 1;
-        public const int KGFcm2 = 2;
+        public const int MH2O = 2;
         public const int KGF = 3;
         public const int KPA = 4;
 
@@ -30,7 +30,7 @@ namespace IXTANIX.SCF830D.UI
             {
                 case BAR: return "Bar";
                 case PSI: return "PSI";
-                case KGFcm2: return "mH2O";
+                case MH2O: return "mH2O";
                 case KGF: return "kgf/cm2";
                 case KPA:
                 default: return "kPa";

@@ -54,7 +54,7 @@ namespace IXTANIX.UI.Panels.UserSensor
         /// Prepara la columna de valores para el sensor: el 1 (presión) lleva un decimal
         /// (0..25,5); los demás, valores enteros de 0 a 255.
         /// </summary>
-        public void sensorNivelCombustible(int sensor)
+        public void PrepararColumnaValores(int sensor)
         {
             foreach (NumericUpDown valor in valores)
             {
