@@ -67,7 +67,7 @@ namespace IXTANIX.SCF830D.UI
             this.linkLabel_Report.TabIndex = 8;
             this.linkLabel_Report.TabStop = true;
             this.linkLabel_Report.Text = "Bug Report";
-            this.linkLabel_Report.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel_Contact_LinkClicked);
+            this.linkLabel_Report.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel_Report_LinkClicked);
             // 
             // textBox_Informacion
             // 

@@ -19,8 +19,8 @@ namespace IXTANIX.SCF830D.UI
 
             this.Text = String.Format("About {0}", AssemblyTitle);
             label_NombreDelProducto.Text = AssemblyProduct;
-            string[] PartsV = GetType().Assembly.GetName().Version.ToString().Split('.');
-            label_Version.Text = String.Format("V{0}.{1}.{2}", PartsV[0], PartsV[1], PartsV[2]);
+            string[] versionParts = GetType().Assembly.GetName().Version.ToString().Split('.');
+            label_Version.Text = String.Format("V{0}.{1}.{2}", versionParts[0], versionParts[1], versionParts[2]);
             label_copyright.Text = AssemblyCopyright;
             label_NombreCompañia.Text = AssemblyCompany;
         }
@@ -96,7 +96,7 @@ namespace IXTANIX.SCF830D.UI
         #endregion
 
 
-        private void linkLabel_Contact_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void linkLabel_Report_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             System.Diagnostics.Process process = new System.Diagnostics.Process();
             // The subject is built from the title and full version; spaces and other characters go

@@ -70,10 +70,10 @@ namespace IXTANIX.SCF830D.UI
         //Al pulsar enter en el textbox de clave acceso
         private void maskedTextBox_Acceso_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Key code 13 is Enter. It raises Entrar_Click just like the button, so a code can be
+            // Enter raises Entrar_Click just like the button, so a code can be
             // submitted from the keyboard. Handlers receive KeyPressEventArgs here rather than the
             // button's EventArgs.
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 if (Entrar_Click != null)
                 {

@@ -69,7 +69,7 @@ namespace IXTANIX.SCF830D.UI
             this.mTb_AccesoOEM.Size = new System.Drawing.Size(53, 20);
             this.mTb_AccesoOEM.TabIndex = 2;
             this.mTb_AccesoOEM.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.mTb_AccesoOEM.Click += new System.EventHandler(this.mTb_AccesoOEM_Acceso_Click);
+            this.mTb_AccesoOEM.Click += new System.EventHandler(this.mTb_AccesoOEM_Click);
             this.mTb_AccesoOEM.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.mTb_AccesoOEM_KeyPress);
             // 
             // flowLayoutPanel1

@@ -45,7 +45,7 @@ namespace IXTANIX.SCF830D.UI
         /// Selecting everything on click lets a new four-digit code replace the old one without
         /// deleting first.
         /// </summary>
-        private void mTb_AccesoOEM_Acceso_Click(object sender, EventArgs e)
+        private void mTb_AccesoOEM_Click(object sender, EventArgs e)
         {
             this.mTb_AccesoOEM.SelectAll();
             // Under Mono a click leaves the focus on a control of the screen Form_Main took away.

@@ -64,7 +64,7 @@ namespace IXTANIX.SCF830D.UI
         {
             // Key code 13 is the carriage return sent by Enter, so Enter submits exactly like the
             // enter button. Subscribers receive the KeyPressEventArgs as plain EventArgs.
-            if (e.KeyChar == 13 /* Enter */)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 if (Entrar_Click != null)
                     Entrar_Click(this, e);

@@ -76,11 +76,11 @@ namespace IXTANIX.SCF830D.UI
         }
 
         /// <summary>Cambiar idioma</summary>
-        /// <param name="value"></param>
-        public void seleccionIdioma(int value)
+        /// <param name="idioma"></param>
+        public void seleccionIdioma(int idioma)
         {
-            this.Idioma = value;
-            if (value == 0)
+            this.Idioma = idioma;
+            if (idioma == 0)
             {
                 btn_HoraPcAjustes.Text = "Cargar fecha/hora Sistema";
                 btn_PcHwAjustes.Text = "Descargar hora PC a controlador";
@@ -656,10 +656,10 @@ namespace IXTANIX.SCF830D.UI
         }
         private void ComboBoxItem_SetText(ComboBox combo, int index, string text)
         {
-            int SelectedIndex = combo.SelectedIndex;
+            int selectedIndex = combo.SelectedIndex;
             combo.Items.RemoveAt(index);
             combo.Items.Insert(index, text);
-            combo.SelectedIndex = SelectedIndex;
+            combo.SelectedIndex = selectedIndex;
         }
         #endregion
         #region
@@ -741,8 +741,7 @@ namespace IXTANIX.SCF830D.UI
                 data.dia = (byte)monthCalendar.SelectionRange.Start.Day;
                 data.diaSemana = (byte)cB_diaSemanaAjustes.SelectedIndex;
                 string doble_digito = monthCalendar.SelectionRange.Start.Year.ToString().Substring(monthCalendar.SelectionRange.Start.Year.ToString().Length - 2, 2);
-                int ano = Convert.ToInt32(doble_digito);
-                data.anno = (byte)ano;
+                data.anno = (byte)Convert.ToInt32(doble_digito);
 
 #if VERMONTH
                 data.mes = (byte)monthCalendar.SelectionRange.Start.Month;

@@ -143,11 +143,11 @@ namespace IXTANIX.SCF830D.UI
         /// Método para qaue la ctv pueda cambiar el idioma en la ventana de alarma desde la página principal de la atv
         /// </summary>
         //***************************************************************************************************
-        public void seleccionIdioma(int value)
+        public void seleccionIdioma(int idioma)
         {
             // This stores the value without changing any alarm text already set or the text box
             // content.
-            Idioma = value;
+            Idioma = idioma;
         }
 
         #region Textos alarmas
