@@ -495,7 +495,7 @@ namespace SSW1005
         public void panelModoConexion_Desconexion_Click(object sender, EventArgs e)
         {
             nuevoEquipoDetectado = 0;
-            panel_modoConexion.setConetado(true);
+            panel_modoConexion.setDesconectado(true);
             device.SetEstadoConexion(estadoDesconectado);
             mainToolStrip.Hide();
             mainToolStrip.Show();
@@ -1474,7 +1474,7 @@ namespace SSW1005
 
                 PdfPTable titulo = new PdfPTable(1);
                 PdfPCell titulo_text = new PdfPCell(new Phrase(panel_eventos.eventosOcurridos_text));
-                titulo_text.BorderColor = new BaseColor(255, 255, 255, 255);
+                titulo_text.BorderColor = BaseColor.White;
                 titulo_text.Colspan = 1;
                 titulo_text.HorizontalAlignment = Element.ALIGN_CENTER;
                 titulo.AddCell(titulo_text);
@@ -2027,7 +2027,7 @@ namespace SSW1005
                 //AÑADIR TITULO
                 PdfPTable titulo = new PdfPTable(1);
                 PdfPCell titulo_text = new PdfPCell(new Phrase(panel_histPresiones.label_histPresiones_text));
-                titulo_text.BorderColor = new BaseColor(255, 255, 255, 255);
+                titulo_text.BorderColor = BaseColor.White;
                 titulo_text.Colspan = 1;
                 titulo_text.HorizontalAlignment = Element.ALIGN_CENTER;
                 titulo.AddCell(titulo_text);
@@ -2709,7 +2709,7 @@ namespace SSW1005
            
             if (panel_modoConexion.getComunicationTypeChange())
             {
-                panel_modoConexion.setConetado(false);
+                panel_modoConexion.setDesconectado(false);
                 enableMainToolStrips();
                 CommunicationStart();
             }
@@ -2930,7 +2930,7 @@ namespace SSW1005
                     device.Close();
                     mainStatusStrip.ConnectionMode_Value = DeviceIXTANIX.ConnectionMode.SIN_CONEXION;
                     mainStatusStrip.ControllerID_Text = " ";
-                    if (!panel_modoConexion.rsPort)
+                    if (!panel_modoConexion.desconexionSinEnlace)
                     {
                         MessageBox.Show(resources.GetString("str_Desconexion"), "", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }

@@ -55,7 +55,7 @@ namespace SSW1005.Tests
                 Assert.Equal(0, panel.getModConexion());
                 Assert.Equal(18, panel.getIdEquipo());
                 Assert.Equal("A", panel.getAcabadoEquipo());
-                panel.setConetado(false);
+                panel.setDesconectado(false);
 
                 // 2: RS-485 on a port the user types.
                 Control<RadioButton>(panel, "radioButton_RS485").Checked = true;
@@ -96,7 +96,7 @@ namespace SSW1005.Tests
             Panel_ModoConexion panel = new Panel_ModoConexion();
             int desconexiones = 0;
             // Form_Main's handler marks the panel disconnected.
-            panel.ModoConexionDesconexion += (s, e) => { desconexiones++; panel.setConetado(true); };
+            panel.ModoConexionDesconexion += (s, e) => { desconexiones++; panel.setDesconectado(true); };
             using (Form form = EnFormulario(panel))
             {
                 Button desconectar = Control<Button>(panel, "button_desconectar");
@@ -104,7 +104,7 @@ namespace SSW1005.Tests
 
                 Control<Button>(panel, "button_conectar").PerformClick();
                 Assert.True(panel.getComunicationTypeChange());
-                panel.setConetado(false);
+                panel.setDesconectado(false);
                 Assert.True(desconectar.Enabled);
 
                 desconectar.PerformClick();
@@ -112,12 +112,12 @@ namespace SSW1005.Tests
                 Assert.False(desconectar.Enabled);
                 Assert.True(panel.getComunicationTypeChange());
                 Assert.Equal(4, panel.getModConexion());
-                Assert.False(panel.rsPort);
+                Assert.False(panel.desconexionSinEnlace);
 
                 // A disconnect with no link left: Form_Main shows no "disconnected" message.
-                panel.setConetado(false);
+                panel.setDesconectado(false);
                 desconectar.PerformClick();
-                Assert.True(panel.rsPort);
+                Assert.True(panel.desconexionSinEnlace);
             }
         }
 

@@ -27,11 +27,11 @@ namespace IXTANIX.Communication.ModbusRTU
         private int mode;
         private SerialPort port;
 
-        public void Setup(string port, byte slaveId, int mode)
+        public void Setup(string portName, byte slaveId, int mode)
         {
             lock (linkLock)
             {
-                this.portName = port;
+                this.portName = portName;
                 this.slaveId = slaveId;
                 this.mode = mode;
             }

@@ -18,7 +18,7 @@ namespace IXTANIX.SCF830D.UI
         {
             PdfPTable titulo = new PdfPTable(1);
             PdfPCell titulo_text = new PdfPCell(new Phrase(tituloDocumento));
-            titulo_text.BorderColor = new BaseColor(255, 255, 255, 255);
+            titulo_text.BorderColor = BaseColor.White;
             titulo_text.Colspan = 1;
             titulo_text.HorizontalAlignment = Element.ALIGN_CENTER;
             titulo.AddCell(titulo_text);

@@ -31,7 +31,7 @@ namespace IXTANIX.SCF830D.UI
         /// True when Desconectar is chosen while no link had been started (no mode yet, or the
         /// last one was already a disconnect): Form_Main then shows no "disconnected" message.
         /// </summary>
-        public bool rsPort;
+        public bool desconexionSinEnlace;
 
         /// <summary>0 Spanish, 1 English: follows the UI culture Form_Main sets.</summary>
         public int idioma = 1;
@@ -43,7 +43,7 @@ namespace IXTANIX.SCF830D.UI
         /// Form_Main passes true when the link has been dropped (by the user or after errors) and
         /// false once it has taken the user's choice; Desconectar is offered only in the latter.
         /// </summary>
-        private bool conectado = true;
+        private bool desconectado = true;
 
         /// <summary>
         /// The RS-485 settings 0..3 are the configuration panel's modes 1..4; the link's speed and
@@ -62,7 +62,7 @@ namespace IXTANIX.SCF830D.UI
             cargarPuertos();
             seleccionIdioma();
             habilitarGrupos(null, EventArgs.Empty);
-            button_desconectar.Enabled = !conectado;
+            button_desconectar.Enabled = !desconectado;
         }
 
         public int getModConexion()
@@ -78,10 +78,10 @@ namespace IXTANIX.SCF830D.UI
             return cambio;
         }
 
-        public void setConetado(bool valor)
+        public void setDesconectado(bool valor)
         {
-            conectado = valor;
-            button_desconectar.Enabled = !conectado;
+            desconectado = valor;
+            button_desconectar.Enabled = !desconectado;
         }
 
         public int getIdEquipo()
@@ -140,7 +140,7 @@ namespace IXTANIX.SCF830D.UI
 
         private void button_desconectar_Click(object sender, EventArgs e)
         {
-            rsPort = (modoConexion == 4 || modoConexion == 255);
+            desconexionSinEnlace = (modoConexion == 4 || modoConexion == 255);
             modoConexion = 4;
             if (ModoConexionDesconexion != null)
                 ModoConexionDesconexion(this, e);

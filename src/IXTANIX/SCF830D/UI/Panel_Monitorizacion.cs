@@ -62,10 +62,10 @@ namespace IXTANIX.SCF830D.UI
         }
 
         /// <summary>0 Spanish, 1 English.</summary>
-        public void seleccionIdioma(int value)
+        public void seleccionIdioma(int idioma)
         {
-            Idioma = value;
-            bool es = (value == 0);
+            Idioma = idioma;
+            bool es = (idioma == 0);
             label_titulo.Text = es ? "Monitorización" : "Monitoring";
             gB_BombaPrincipal.Text = es ? "Bomba principal" : "Main pump";
             label_modo.Text = es ? "Modo" : "Mode";

@@ -36,13 +36,13 @@ namespace IXTANIX.SCF830D.UI
         }
 
         /// <summary>Cambiar idioma (0 castellano, 1 inglés)</summary>
-        public void seleccionIdioma(int value)
+        public void seleccionIdioma(int idioma)
         {
-            this.Idioma = value;
-            idiomaInformacion(value);
+            this.Idioma = idioma;
+            idiomaInformacion(idioma);
             string unidad = UnidadesPresion.unidades(magnitudpresion);
             string[] columnas;
-            if (value == 0)
+            if (idioma == 0)
             {
                 label_titulo.Text = "Prueba de la bomba";
                 label_fechaHora.Text = "Fecha/Hora";
@@ -129,7 +129,7 @@ namespace IXTANIX.SCF830D.UI
         {
             FileStream stream = new FileStream(fichero, FileMode.Create);
             Document doc = new Document();
-            PdfWriter writer = PdfWriter.GetInstance(doc, stream);
+            PdfWriter.GetInstance(doc, stream);
             doc.Open();
 
             InformePruebas.cabeceraPDF(doc, label_titulo.Text, pathImagenCorrecto,
