@@ -142,7 +142,7 @@ namespace IXTANIX.SCF830D {
         /// Command 0x2B carries no field set here; the 64-byte buffer goes out after InitBuffer.
         /// </summary>
         private void GrabarEEpromUSB() {
-            var data = new byte[64];
+            var data = new byte[UsbDeviceIXTANIX.USBPACKETSIZE];
             mDeviceUSB.InitBuffer(data);
             mDeviceUSB.WritePacket(0x2B, data);
         }
