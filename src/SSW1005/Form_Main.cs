@@ -2048,21 +2048,6 @@ namespace SSW1005
                 PdfPTable tableFechaHora = new PdfPTable(3);
 
 
-                // FECHA HORA
-                PdfPCell celdaHora = new PdfPCell();
-                PdfPCell celdaFecha = new PdfPCell();
-                PdfPCell celdaIdentificador = new PdfPCell();
-                PdfPCell celdafechaDocumento = new PdfPCell();
-                PdfPCell celdahoraDocumento = new PdfPCell();
-                PdfPCell celdaIDidentificador = new PdfPCell();
-
-                celdaHora.HorizontalAlignment = Element.ALIGN_CENTER;
-                celdaFecha.HorizontalAlignment = Element.ALIGN_CENTER;
-                celdaIdentificador.HorizontalAlignment = Element.ALIGN_CENTER;
-                celdafechaDocumento.HorizontalAlignment = Element.ALIGN_CENTER;
-                celdahoraDocumento.HorizontalAlignment = Element.ALIGN_CENTER;
-                celdaIDidentificador.HorizontalAlignment = Element.ALIGN_CENTER;
-
                 tableFechaHora.HorizontalAlignment = Element.ALIGN_LEFT;
                 tableFechaHora.SetWidthPercentage(new float[] { 90f, 70f, 200f }, PageSize.A4);
 
