@@ -435,7 +435,10 @@ namespace SSW1005
             else if (mainToolStrip.SelectedButton == MainToolStrip.BotonesDisponibles.Eventos)
             {
                 panel_eventos.Controls.Remove(panel_ayuda);
-                activarTimerEventos();
+                if (accesoTimerEventos)
+                {
+                    activarTimerEventos();
+                }
             }
             else if (mainToolStrip.SelectedButton == MainToolStrip.BotonesDisponibles.ConfiguracionSC901)
             {

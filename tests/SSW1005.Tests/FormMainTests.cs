@@ -533,6 +533,11 @@ namespace SSW1005.Tests
             Click(panel, "btn_refrescarEventos");
             Assert.True(Pump(() => !Get<System.Windows.Forms.Timer>(form, "MyTimerEventos").Enabled));
             Assert.Equal(5, panel.textBox_Eventos.Lines.Length);
+            // Help closed once the log has ended reads no further record.
+            Toolbar("Ayuda");
+            Click(Panel<Control>("panel_ayuda"), "closeButtonAyuda");
+            Assert.True(Pump(() => !Get<System.Windows.Forms.Timer>(form, "MyTimerEventos").Enabled));
+            Assert.Equal(5, panel.textBox_Eventos.Lines.Length);
             panel.tB_nombreEmpresa.Text = "Bombas Norte";
             string[] lines = panel.textBox_Eventos.Lines;
 
