@@ -587,6 +587,24 @@ namespace SSW1005.Tests
             Dictionary<string, string> cells = ExcelCells(xlsx);
             Assert.Equal(panel.label_historicoFecha_text, cells["B10"]);
             Assert.Equal(first, new[] { "A12", "B12", "C12", "D12", "E12", "F12", "G12" }.Select(r => cells[r]));
+
+            // Where the ended read leaves the screen: the cursor at 4000, the heading and 4000 lines.
+            string firstLine = panel.textBox_HistPresiones.Lines[1];
+            Get<datos>(form, "datos").contPresiones = 4000;
+            panel.textBox_HistPresiones.Text = string.Join(Environment.NewLine, panel.textBox_HistPresiones.Lines.Concat(Enumerable.Repeat(firstLine, 4001)).Take(4001));
+            // A second visit, or help closed, leaves the list as it is and the screen usable.
+            Toolbar("Monitorizacion");
+            Toolbar("HistPresiones");
+            Assert.True(Pump(() => !Get<System.Windows.Forms.Timer>(form, "MyTimerHistPresiones").Enabled));
+            Toolbar("Ayuda");
+            Click(Panel<Control>("panel_ayuda"), "closeButtonAyuda");
+            Assert.True(Pump(() => !Get<System.Windows.Forms.Timer>(form, "MyTimerHistPresiones").Enabled));
+            Assert.Equal(4001, panel.textBox_HistPresiones.Lines.Length);
+            Assert.True(panel.btn_refrescarHistPresiones.Enabled);
+            // Refresh reads again from record 0.
+            Click(panel, "btn_refrescarHistPresiones");
+            Assert.True(Pump(() => panel.textBox_HistPresiones.Lines.Length == 2));
+            Assert.Equal(firstLine, panel.textBox_HistPresiones.Lines[1]);
             Assert.Empty(modals.Messages);
         }
 

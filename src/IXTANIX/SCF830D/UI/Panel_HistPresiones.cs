@@ -39,7 +39,7 @@ namespace IXTANIX.SCF830D.UI
         #endregion
 
         #region Propiedades públicas
-        /// <summary>Añade el registro leído como una línea y una columna de array_historico_presiones. Con el cuadro vacío (primera lectura o refrescar) empieza por la cabecera, con los textos aplicados entonces.</summary>
+        /// <summary>Añade el registro leído como una línea y una columna de array_historico_presiones. Con el cuadro vacío (primera lectura o refrescar) empieza por la cabecera, con los textos aplicados entonces. Con las 4000 líneas llenas (lectura terminada) no añade nada.</summary>
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public datos.ParamHistPresionesData Datos
@@ -52,6 +52,10 @@ namespace IXTANIX.SCF830D.UI
                     textBox_HistPresiones.Text = String.Format(FORMATO, cabeceras);
                 }
                 int i = textBox_HistPresiones.Lines.Length;
+                if (i == array_historico_presiones.GetLength(1))
+                {
+                    return;
+                }
                 array_historico_presiones[0, i] = String.Format("{0:00}:{1:00}:{2:00}", value.hora, value.minutos, value.segundos);
                 array_historico_presiones[1, i] = String.Format("{0:00}/{1:00}/{2:0000}", value.dia, value.mes, 2000 + value.anho);
                 array_historico_presiones[2, i] = UnidadesPresion.texto(value.presionRedAgua, value.magnitudpresion);
